@@ -1,0 +1,319 @@
+using saRecordLib;
+
+namespace craftsMgt.Database
+{
+    /// <summary>
+    /// Wrapper class encapsulating a saRecord[Zoom] instance.
+    /// m_rec will be filled with a Record to which all Get/Set calls are delegated.
+    /// </summary>
+    public class CRecordZoom : craftsMgt.Database.IRecordZoom
+    {
+        /// <summary>
+        /// The record passed to the constructor:
+        /// This Record will be used for all delegated Get/Set and other calls!
+        /// </summary>
+        protected saRecordLib.IsaRecord m_rec;
+        /// <summary>
+        /// Creates the wrapper around the given record.
+        /// </summary>
+        public CRecordZoom (saRecordLib.IsaRecord rec) { m_rec = rec; }
+
+
+        /// <summary>
+        /// Do not call m_rec.GetI(FieldIndex(...)) but _GetI(X_... constant) !!!
+        /// </summary>
+        protected  object _GetI (int nFieldIndex) { return m_rec.GetI(nFieldIndex); }
+        /// <summary>
+        /// Do not call m_rec.xGetI(FieldIndex(...)) but _xGetI(X_... constant) !!!
+        /// </summary>
+        protected  object _xGetI (int nFieldIndex) { return m_rec.xGetI(nFieldIndex); }
+        /// <summary>
+        /// Do not call m_rec.SetI(FieldIndex(...)) but _SetI(X_... constant) !!!
+        /// </summary>
+        protected  void _SetI (int nFieldIndex, object pValue) { m_rec.SetI(nFieldIndex, ref pValue); }
+        /// <summary>
+        /// Do not call m_rec.xSetI(FieldIndex(...)) but _xSetI(X_... constant) !!!
+        /// </summary>
+        protected  void _xSetI (int nFieldIndex, object pValue) { m_rec.xSetI(nFieldIndex, ref pValue); }
+
+        /// <summary>
+        /// property name conflicts with existing member variable 'FieldCount'
+        /// </summary>
+        /// <value>Number of Fields of this record</value>
+        public int FieldCount { get { return m_rec.FieldCount; } }
+        /// <summary>
+        /// property name conflicts with existing member variable 'KeyCount'
+        /// </summary>
+        public int KeyCount { get { return m_rec.KeyCount; } }
+        /// <summary>
+        /// property name conflicts with existing member variable 'CurrentKey'
+        /// </summary>
+        public int CurrentKey { get { return m_rec.CurrentKey; } set { m_rec.CurrentKey = value; } }
+
+        /// <summary>
+        /// property name conflicts with existing member variable 'Recno'
+        /// </summary>
+        /// <returns>current number of this record</returns>
+        public int Recno { get { return m_rec.Recno; } }
+        /// <summary>
+        /// property name conflicts with existing member variable 'BufferAddr'
+        /// </summary>
+        /// <returns>Buffer address of current record (use with caution!)</returns>
+        public int BufferAddr { get { return m_rec.BufferAddr; } }
+        /// <summary>
+        /// property name conflicts with existing member variable 'DbHandle'
+        /// </summary>
+        /// <returns>Database handle of current record in use (use with caution!)</returns>
+        public int DbHandle { get { return m_rec.DbHandle; } }
+
+        /// <summary>
+        /// Given a fieldname, this method returns the index of that field.
+        /// Not a property, because parameters!
+        /// </summary>
+        /// <param name="bsName">Fieldname</param>
+        /// <returns>Fieldindex if found, otherwise -1.</returns>
+        public int FieldIndex (string bsName) { return m_rec.FieldIndex(bsName); }
+        /// <summary>
+        /// Returns the name of the field "nIndex" or an empty string, if index is out of bounds.
+        /// Not a property, because parameters!
+        /// </summary>
+        public string FieldName (int nIndex) { return m_rec.FieldName(nIndex); }
+        /// <summary>
+        /// Returns the type of the field "nIndex".
+        /// Not a property, because parameters!
+        /// </summary>
+        public int FieldType (int nIndex) { return m_rec.FieldType(nIndex); }
+        /// <summary>
+        /// Returns the length of the field "nIndex".
+        /// Not a property, because parameters!
+        /// </summary>
+        public int FieldLen (int nIndex) { return m_rec.FieldLen(nIndex); }
+        /// <summary>
+        /// Returns the decimals of the field "nIndex".
+        /// Not a property, because parameters!
+        /// </summary>
+        public int FieldDec (int nIndex) { return m_rec.FieldDec(nIndex); }
+
+        /// <summary>
+        /// Get field value by name (slow!!!), not a property, because parameter!
+        /// </summary>
+        public object Get (string bsName) { return m_rec.Get(bsName); }
+        /// <summary>
+        /// Change value of field value by name (slow!!!).
+        /// Not a property, because parameter and Set could be interpreted as MethodName!
+        /// </summary>
+        public void Set (string bsName, ref object pValue) { object value = pValue; m_rec.Set(bsName, ref value); }
+        /// <summary>
+        /// Get field value by fieldname (slow!), fieldchecks are not performed!
+        /// Not a property, because parameter!
+        /// </summary>
+        public object xGet (string bsName) { return m_rec.xGet(bsName); }
+        /// <summary>
+        /// Change value of field value by name (slow), no fieldchecks are perfomred!
+        /// Calling this method is the same as pulling the disk from the drive while the record is being written to it!
+        /// Not a property, because parameter and xSet could be interpreted as MethodName!
+        /// </summary>
+        public void xSet (string bsName, ref object pValue) { object value = pValue; m_rec.xSet(bsName, ref value); }
+
+        /// <summary> move to index first </summary>
+        public void GoTop() { m_rec.GoTop(); }
+        /// <summary> move to index last </summary>
+        public void GoBottom() { m_rec.GoBottom(); }
+        /// <summary> move to index next</summary>
+        public void GoNext() { m_rec.GoNext(); }
+        /// <summary> move to index prev</summary>
+        public void GoPrev() { m_rec.GoPrev(); }
+        /// <summary> move to key+recno, e.g. when you pressed insert, but didn't update yet</summary>
+        public void Refresh() { m_rec.Refresh(); }
+        /// <summary> save current buffer to file</summary>
+        public void Update() { m_rec.Update(); }
+        /// <summary> save a new buffer to file</summary>
+        public void Insert() { m_rec.Insert(); }
+        /// <summary> delete current record</summary>
+        public void Delete() { m_rec.Delete(); }
+
+        /// <summary>
+        /// Search the first occurence of xxx.
+        /// </summary>
+        /// <param name="bsSearch">String to search.</param>
+        /// <param name="nLen">Length to search in (may end with wildcard '*' if position exact starting at byte 0 is not relevant), use 0 if exact search</param>
+        /// <returns> true if found, else false</returns>
+        public bool FindFirst (string bsSearch, int nLen) { return m_rec.FindFirst(bsSearch, nLen); }
+        /// <summary>
+        /// Search the last occurence of xxx.
+        /// </summary>
+        /// <param name="bsSearch">String to search.</param>
+        /// <param name="nLen">Length to search in (may end with wildcard '*' if position exact starting at byte 0 is not relevant), use 0 if exact search</param>
+        /// <returns> true if found, else false</returns>
+        public bool FindLast (string bsSearch, int nLen) { return m_rec.FindLast(bsSearch, nLen); }
+        /// <summary>
+        /// Unfortunately we can not override the get_Recno(), set_Recno(int) methodes, because they are generated!
+        /// Worst case is to get an exception IndexOutOfRange!
+        /// </summary>
+        public bool SeekTo (int lRecno) { return m_rec.SeekTo(lRecno); }
+        /// <summary>
+        /// Search the first occurence of xxx.
+        /// To avoid micro stepping (IndexSearch/SeekTo/DataAccess), call FindAndSave() instead of FindFirst!
+        /// Use only if you know what you are doing!
+        /// So don't use it, use FindFirst instead!
+        /// </summary>
+        /// <param name="bsSearch">String to search.</param>
+        /// <param name="nLen">Length to search in (may end with wildcard '*' if position exact starting at byte 0 is not relevant), use 0 if exact search</param>
+        /// <returns> true if found, else false</returns>
+        public bool FindAndSave (string bsSearch, int nLen) { return m_rec.FindAndSave(bsSearch, nLen); }
+
+        /// <summary>
+        /// Get field value by index (returns value for a VARCHAR field):
+        /// This method is fast, so use it instead of Get(..)!
+        /// Do not call m_rec.GetI(FieldIndex(...)) but _GetI(FELD constant) !!!
+        /// </summary>
+        public object GetI (int nFieldIndex) { return m_rec.GetI(nFieldIndex); }
+        /// <summary>
+        /// Set field value by index (for a VARCHAR field), use nFieldIndex.ToString() to get the string value to set:
+        /// Change value of field value by name (fast).
+        /// Do not call m_rec.SetI(FieldIndex(...)) but _SetI(FELD constant) !!!
+        /// </summary>
+        public void SetI (int nFieldIndex, ref object pValue) { m_rec.SetI(nFieldIndex, ref pValue); }
+        /// <summary>
+        /// Get field value by index:
+        /// This method skips all checks, good for importing data from out dated formats!
+        /// Do not call m_rec.xGetI(FieldIndex(...)) but _xGetI(FELD constant) !!!RecordInterface
+        /// </summary>
+        public object xGetI (int nFieldIndex) { return m_rec.xGetI(nFieldIndex); }
+        /// <summary>
+        /// Set field value by index:
+        /// This method skips all checks, good for importing data from out dated formats!
+        /// Change value of field value by index (fast), no fieldchecks are perfomred! 
+        /// Do not call m_rec.xSetI(FieldIndex(...)) but _xSetI(FELD constant) !!!RecordInterface
+        /// </summary>
+        public void xSetI (int nFieldIndex, ref object pValue) { m_rec.xSetI(nFieldIndex, ref pValue); }
+
+        /// <summary>
+        /// The Name of the table on which the current executing statement is based on.
+        /// </summary>
+        public string TableName { get { return m_rec.TableName; } set { } }
+
+        /// <summary>
+        /// Copy all attributes from to current record
+        /// Fields are mapped by index (compatibility must be ensured!)
+        /// </summary>
+        public bool CopyBufferFrom (object pSourceRecord) { return m_rec.CopyBufferFrom(pSourceRecord); }
+        /// <summary>
+        /// Return new instance of this class
+        /// </summary>
+        public saRecordLib.IsaRecord CreateRecord() { return CreateNewInstance(); }
+        /// <summary>
+        /// If you only have an IsaRecord rather than the record you can 
+        /// get access to the (extended) instance by using this method (immediately if not out of scope)
+        /// </summary>
+        public saRecordLib.IsaRecord innerRecord { get { return m_rec; } }
+        /// <summary>
+        /// The index expression of index nIndex that is created in the index identified by key code CurrentKey.
+        /// </summary>
+        public string GetKeyExpression (int nIndex) { return m_rec.GetKeyExpression(nIndex); } 
+
+
+        //----------------------------------- no generated code from here -----------------------------------
+        public string m_TableName { get { return (string)_GetI(1); } set { _SetI(1, value);	} }
+        /// <summary>
+        /// The o_ setter takes any object and passes it to SetI unchanged, so callers can store a
+        /// value whose type differs from the string read back by m_TableName; the getter's cast
+        /// then throws InvalidCastException.
+        /// </summary>
+        public object o_TableName                                    { set { _SetI(1, value); } }
+        /// <summary>
+        /// The x_ pair goes through xGetI/xSetI and skips the field checks that m_TableName gets,
+        /// so it suits importing data in an older format but can store values the checked path
+        /// would reject.
+        /// </summary>
+        public string x_TableName { get { return (string)_xGetI(1); } set { _xSetI(1, value); } }
+
+        /// <summary>
+        /// Field index 2 is fixed here and must match the record layout; if the table's field order
+        /// changes, every m_, o_ and x_ accessor below reads the wrong column without any error.
+        /// </summary>
+        public string m_LfdNr { get { return (string)_GetI(2); } set { _SetI(2, value);	} }
+        /// <summary>
+        /// Like o_TableName, this writes through the checked SetI but accepts any object, so the
+        /// stored type is up to the caller.
+        /// </summary>
+        public object o_LfdNr                                    { set { _SetI(2, value); } }
+        /// <summary>
+        /// Unchecked access to LfdNr; the cast to string throws if the stored value is not a
+        /// string.
+        /// </summary>
+        public string x_LfdNr { get { return (string)_xGetI(2); } set { _xSetI(2, value); } }
+
+        /// <summary>
+        /// FieldNo is read with a hard cast to int, so a field holding null or a string (for
+        /// example after Init) makes the getter throw.
+        /// </summary>
+        public int m_FieldNo { get { return (int)_GetI(3); } set { _SetI(3, value);	} }
+        /// <summary>
+        /// Any object is accepted here, so a caller can store a non-int value that m_FieldNo then
+        /// fails to cast.
+        /// </summary>
+        public object o_FieldNo                                    { set { _SetI(3, value); } }
+        /// <summary>
+        /// Unchecked access to FieldNo; the int cast has the same failure on null or a non-int
+        /// value.
+        /// </summary>
+        public int x_FieldNo { get { return (int)_xGetI(3); } set { _xSetI(3, value); } }
+
+        /// <summary>
+        /// DisplayName is field 4, the last field in this layout; Init clears fields 1 to
+        /// FieldCount, so this one is included.
+        /// </summary>
+        public string m_DisplayName { get { return (string)_GetI(4); } set { _SetI(4, value);	} }
+        /// <summary>
+        /// Checked write of DisplayName that accepts any object.
+        /// </summary>
+        public object o_DisplayName                                    { set { _SetI(4, value); } }
+        /// <summary>
+        /// Unchecked access to DisplayName through xGetI/xSetI.
+        /// </summary>
+        public string x_DisplayName { get { return (string)_xGetI(4); } set { _xSetI(4, value); } }
+
+
+        /// <summary>
+        /// Called by the interface to create a new instance. -- Use interface only. --
+        /// </summary>
+        public craftsMgt.Database.IRecordZoom CreateNewInstance()
+        {
+            // Wraps a fresh record created by the inner record, so the copy is a new CRecordZoom
+            // and does not share m_rec with this instance.
+            return new CRecordZoom(m_rec.CreateRecord());
+        }
+
+        /// <summary>
+        /// Set all fields to not null values.
+        /// </summary>
+        public void Init()
+        {
+            // Field indexes run from 1 to FieldCount inclusive, not from 0. Every field, including
+            // the int field FieldNo, is set to an empty string, so a typed getter such as
+            // m_FieldNo can throw after Init until a real value is stored.
+            for (int i = 1; i <= this.FieldCount; i++)
+                _SetI(i, "");
+        }
+
+        /// <summary>
+        /// Do not use this! ... it's usefull for the test coverage of saRecord.dll!
+        /// </summary>
+        public string GenExportHeader (int lTrenner) { return m_rec.GenExportHeader(lTrenner); }
+        /// <summary>
+        /// Do not use this! ... it's usefull for the test coverage of saRecord.dll!
+        /// </summary>
+        public string GenExportLine (int lTrenner, bool bHochkomma) { return m_rec.GenExportLine(lTrenner,bHochkomma);	}
+        /// <summary>
+        /// Do not use this! ... it's usefull for the test coverage of saRecord.dll!
+        /// </summary>
+        public bool ScanImportLine (string bsLine, string bsFields, int lTrenner, bool bHochkomma) 
+        { 
+            // Returns the result of the inner record unchanged, so true or false means whatever
+            // ScanImportLine on the record reports.
+            return m_rec.ScanImportLine(bsLine,bsFields,lTrenner,bHochkomma); 
+        }
+    }
+
+}

@@ -1,0 +1,92 @@
+namespace craftsMgt.Database
+{
+	using saRecordLib;
+
+	/// <summary>
+	/// Wraps one row of tmpREB, which has a single text column; it forwards every member to the
+	/// inner record the same way as the other wrappers.
+	/// </summary>
+	public class CtmpREB : ItmpREB, IsaRecord  // implements one row of tmpREB
+	{
+		#region Standard part of class - USE ONLY CODEGENERATOR MARKER REGIONS!
+		// inner record
+		protected IsaRecord m_rec;
+		public CtmpREB(IsaRecord rec) { m_rec = rec; }
+
+		// field accessors
+		protected object _GetI(int nFieldIndex) { return m_rec.GetI(nFieldIndex); }
+		protected object _xGetI(int nFieldIndex) { return m_rec.xGetI(nFieldIndex); }
+		/// <summary>
+		/// The value is boxed into a parameter because SetI takes it by ref; changes the record
+		/// makes to it are not seen by the caller.
+		/// </summary>
+		protected void  _SetI(int nFieldIndex, object  pValue) { m_rec.SetI(nFieldIndex, ref pValue); }
+		protected void _xSetI(int nFieldIndex, object  pValue) { m_rec.xSetI(nFieldIndex, ref pValue); }
+
+		// IsaRecord properties
+		public int FieldCount { get { return m_rec.FieldCount; } }
+		public int KeyCount { get { return m_rec.KeyCount; } }
+		public int CurrentKey { get { return m_rec.CurrentKey; } set { m_rec.CurrentKey = value; } }
+		public int Recno { get { return m_rec.Recno; } }
+		public int BufferAddr { get { return m_rec.BufferAddr; } }
+		public int DbHandle { get { return m_rec.DbHandle; } }
+	
+		// IsaRecord functions
+		public int FieldIndex(string bsName) { return m_rec.FieldIndex(bsName); }
+		public string FieldName(int nIndex) { return m_rec.FieldName(nIndex); }
+		public int FieldType(int nIndex) { return m_rec.FieldType(nIndex); }
+		public int FieldLen(int nIndex) { return m_rec.FieldLen(nIndex); }
+		public int FieldDec(int nIndex) { return m_rec.FieldDec(nIndex); }
+		public object Get(string bsName) { return m_rec.Get(bsName); }
+		/// <summary>
+		/// Copies the value before the by-ref call so the caller's variable stays as it was.
+		/// </summary>
+		public void Set(string bsName, ref object pValue) { object value = pValue; m_rec.Set(bsName, ref value); }
+		public object xGet(string bsName) { return m_rec.xGet(bsName); }
+		public void xSet(string bsName, ref object pValue) { object value = pValue; m_rec.xSet(bsName, ref value); }
+		public void GoTop() { m_rec.GoTop(); }
+		public void GoBottom() { m_rec.GoBottom(); }
+		public void GoNext() { m_rec.GoNext(); }
+		public void GoPrev() { m_rec.GoPrev(); }
+		public void Refresh() { m_rec.Refresh(); }
+		public void Update() { m_rec.Update(); }
+		public void Insert() { m_rec.Insert(); }
+		public void Delete() { m_rec.Delete(); }
+		public bool FindFirst(string bsSearch, int nLen) { return m_rec.FindFirst(bsSearch, nLen); }
+		public bool FindLast (string bsSearch, int nLen) { return m_rec.FindLast(bsSearch, nLen); }
+		public bool SeekTo(int lRecno) { return m_rec.SeekTo(lRecno); }
+		public bool FindAndSave(string bsSearch, int nLen) { return m_rec.FindAndSave(bsSearch, nLen); }
+		public object GetI(int nFieldIndex) { return m_rec.GetI(nFieldIndex); }
+		public void SetI(int nFieldIndex, ref object pValue) { m_rec.SetI(nFieldIndex, ref pValue); }
+		public object xGetI(int nFieldIndex) { return m_rec.xGetI(nFieldIndex); }
+		public void xSetI(int nFieldIndex, ref object pValue) { m_rec.xSetI(nFieldIndex, ref pValue); }
+		/// <summary>
+		/// Setting the table name has no effect; the inner record always supplies it.
+		/// </summary>
+		public string TableName { get { return m_rec.TableName; } set {} }
+		public bool CopyBufferFrom(object pSourceRecord) { return m_rec.CopyBufferFrom(pSourceRecord); }
+		public IsaRecord CreateRecord() { return CreateNewInstance(); }
+		public string GenExportHeader(int lTrenner) { return m_rec.GenExportHeader(lTrenner); }
+		public string GenExportLine(int lTrenner, bool bHochkomma) { return m_rec.GenExportLine(lTrenner, bHochkomma); }
+		public bool ScanImportLine(string bsLine, string bsFields, int lTrenner, bool bHochkomma) { return m_rec.ScanImportLine(bsLine, bsFields, lTrenner,bHochkomma); }
+		public IsaRecord innerRecord { get { return m_rec; } } //de-facade
+		public string GetKeyExpression (int nIndex) { return m_rec.GetKeyExpression(nIndex); }
+		
+		// properties to access fields
+		public string m_LineData { get { return (string)_GetI(1); } set {_SetI(1, value); } }
+		public object o_LineData { set {_SetI(1, value); } }
+		public string x_LineData { get { return (string)_xGetI(1); } set {_xSetI(1, value); } }
+
+		// ItmpREB functions
+		public ItmpREB CreateNewInstance() { return new CtmpREB(m_rec.CreateRecord()); }
+		/// <summary>
+		/// Sets every field, from 1 to FieldCount, to an empty string.
+		/// </summary>
+		public void Init()
+		{
+			for (int i = FieldCount, idx = 1; idx <= i; idx++)
+				_SetI(idx, "");
+		}
+		#endregion //of-standard-part
+	} // end of CtmpREB
+}

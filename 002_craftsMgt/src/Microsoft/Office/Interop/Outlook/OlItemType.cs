@@ -1,0 +1,23 @@
+using System.Runtime.InteropServices;
+
+namespace Microsoft.Office.Interop.Outlook
+{
+  /// <summary>
+  /// The values match the Outlook type library, so they must not be renumbered.
+  /// </summary>
+  [TypeIdentifier("00062fff-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Outlook.OlItemType")]
+  public enum OlItemType
+  {
+    /// <summary>
+    /// Item type used to create a mail item.
+    /// </summary>
+    olMailItem = 0,
+    olAppointmentItem = 1,
+    olContactItem = 2,
+    olTaskItem = 3,
+    olJournalItem = 4,
+    olNoteItem = 5,
+    olPostItem = 6,
+    olDistributionListItem = 7,
+  }
+}

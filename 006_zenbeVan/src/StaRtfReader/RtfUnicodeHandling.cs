@@ -1,0 +1,15 @@
+namespace StaRtfReader
+{
+    using System;
+
+    /// <summary>
+    /// Ways to deal with Unicode characters in RTF text.
+    /// </summary>
+    [Serializable]
+    public enum RtfUnicodeHandling
+    {
+        None,
+        ReplaceWithTranslation,
+        EmitDirect
+    }
+}

@@ -1,0 +1,113 @@
+using System;
+using System.Runtime.InteropServices;
+using Microsoft.VisualC;
+using System.Runtime.CompilerServices;
+
+namespace saTldbsClient
+{
+	public partial class saTldbsQfwResult20 : IDisposable
+	{
+		private unsafe TldbsConnect2014* m_lpConnect;
+
+		private unsafe TldbsMatchlist* m_MatchList;
+
+		public unsafe saTldbsQfwResult20(int MaxMatchCount)
+		{
+			if (MaxMatchCount < 100)
+			{
+				MaxMatchCount = 100;
+			}
+			else
+			{
+				int num;
+				if (MaxMatchCount > 2000)
+				{
+					num = 2000;
+				}
+				else
+				{
+					num = MaxMatchCount;
+				}
+				MaxMatchCount = num;
+			}
+			TldbsMatchlist* ptr = (TldbsMatchlist*)(void*)global::Module1.@new(0x10uL);
+			bool flag = false;
+			TldbsMatchlist* result;
+			try
+			{
+				if (ptr != null)
+				{
+					result = global::Module1.hs(ptr, MaxMatchCount);
+					flag = true;
+				}
+				else
+				{
+					result = null;
+					flag = true;
+				}
+			}
+			finally
+			{
+				if (!flag)
+				{
+					global::Module1.delete((void*)ptr);
+				}
+			}
+			m_MatchList = result;
+			m_lpConnect = (TldbsConnect2014*)null;
+		}
+
+		public unsafe saTldbsQfwResult20()
+		{
+			TldbsMatchlist* ptr = (TldbsMatchlist*)(void*)global::Module1.@new(0x10uL);
+			bool flag = false;
+			TldbsMatchlist* result;
+			try
+			{
+				if (ptr != null)
+				{
+					result = global::Module1.hs(ptr, 300);
+					flag = true;
+				}
+				else
+				{
+					result = null;
+					flag = true;
+				}
+			}
+			finally
+			{
+				if (!flag)
+				{
+					global::Module1.delete((void*)ptr);
+				}
+			}
+			m_MatchList = result;
+			m_lpConnect = (TldbsConnect2014*)null;
+		}
+
+		public unsafe int QfwGetMatchCount()
+		{
+			return global::Module1.hu(m_MatchList);
+		}
+
+		public unsafe int QfwGetMatch(int nIndex)
+		{
+			return global::Module1.hv(m_MatchList, nIndex);
+		}
+
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing)
+			{
+				ip();
+			}
+		}
+
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize((object)this);
+		}
+	}
+}

@@ -115,19 +115,16 @@ namespace alvoBex.Json
                         sb.Append("\\\\");
                         break;
 
-                    // CR, LF and tab are written as a backslash followed by the raw control
-                    // character, not as \r, \n or \t letters; JsonParser.ParseString reads such a
-                    // pair back as the character itself.
                     case '\r':
-                        sb.Append("\\\r");
+                        sb.Append("\\r");
                         break;
 
                     case '\n':
-                        sb.Append("\\\n");
+                        sb.Append("\\n");
                         break;
 
                     case '\t':
-                        sb.Append("\\\t");
+                        sb.Append("\\t");
                         break;
 
                     default:

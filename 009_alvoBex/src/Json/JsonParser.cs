@@ -259,6 +259,19 @@ namespace alvoBex.Json
                         case 'r': sb.Append("\r"); break;
                         case 'n': sb.Append("\n"); break;
                         case 't': sb.Append("\t"); break;
+                        case 'b': sb.Append("\b"); break;
+                        case 'f': sb.Append("\f"); break;
+                        case 'u':
+                            // four hex digits give the UTF-16 code unit
+                            int nCode;
+                            if (this.m_Cursor + 4 <= this.m_Len &&
+                                int.TryParse(this.m_Source.Substring(this.m_Cursor, 4), NumberStyles.HexNumber, CultureInfo.InvariantCulture, out nCode))
+                            {
+                                sb.Append((char)nCode);
+                                this.m_Cursor += 4;
+                            }
+                            else sb.Append(c);
+                            break;
                         default: sb.Append(c); break;
                     }
                 }

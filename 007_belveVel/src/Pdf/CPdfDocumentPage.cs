@@ -372,8 +372,8 @@ namespace belveVel.Pdf
                     strOut = (uAlign == belveVel_TextAlign.Right) ? (".." + strOut) : (strOut + "..");
                 }
                 textLineWidth = _CalcTextWidth(strOut, font);
-                // With NoClip the first pass always draws, even if the text is wider than pxW.
-                if ((textLineWidth <= pxW) || (uClip == belveVel_TextClip.NoClip))
+                // With None the first pass always draws, even if the text is wider than pxW.
+                if ((textLineWidth <= pxW) || (uClip == belveVel_TextClip.None))
                 {
                     switch (uAlign)
                     {

@@ -5,6 +5,7 @@ using System.Management;
 using System.Text;
 using System.Windows.Forms;
 using Microsoft.Win32;
+using Medienportal.Global;
 
 namespace belveVel.Print
 {
@@ -35,6 +36,14 @@ namespace belveVel.Print
         public static List<string> GetPrinterNames()
         {
             List<string> lpNames = new List<string>();
+            // Mono has no WMI (it throws NotImplementedException); there the printers come from
+            // System.Drawing.Printing.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                foreach (string name in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
+                    lpNames.Add(name);
+                return lpNames;
+            }
             foreach (ManagementObject printer in GetPrinterCollection())
             {
                 lpNames.Add(printer.GetPropertyValue("Name").ToString());

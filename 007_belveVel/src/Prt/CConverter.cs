@@ -1,4 +1,5 @@
 using belveVel.Print;
+using Medienportal.Global;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -77,9 +78,8 @@ namespace belveVel.Prt
         {
             // 1.) Open source file
             m_lpPrtFile = new CInputFile();
-            // Encoding.Default is the system ANSI code page, so job files written in another code
-            // page decode wrongly.
-            if (!m_lpPrtFile.Open(bsSrcFileName, Encoding.Default))
+            // Print files are written in the ANSI code page 1252, whatever the system's default is.
+            if (!m_lpPrtFile.Open(bsSrcFileName, Encoding.GetEncoding(1252)))
             {
                 if (MessagesEnabled) MessageBox.Show("Die Datei " + bsSrcFileName + " ist nicht offen.");
                 m_lpPrtFile = null;
@@ -117,12 +117,12 @@ namespace belveVel.Prt
             // 3.) do convert
             bool Result = false;
             m_document = new belveVelEnv().CreateDocument(bsDstFileName);
-            // SetMetricsToCm is called before the null check below, so a null document fails here
-            // rather than at the check.
-            m_document.SetMetricsToCm(true);
             if (m_document != null)
+            {
+                m_document.SetMetricsToCm(true);
                 if (DoConvert())
                     Result = m_document.CommitAndClose();
+            }
             m_lpPrtFile.Close();
             m_lpPrtFile = null;
             m_document = null;

@@ -1,4 +1,5 @@
 using System;
+using Medienportal.Global;
 
 namespace belveVel.Prt
 {
@@ -42,7 +43,7 @@ namespace belveVel.Prt
                     Name = Name.Substring(1);
                     // Point sizes are scaled by 0.904: 10 becomes 9.04.
                     Height = Height * 0.904; // convert point to pixel
-                    bsTypeFlags = bsTokens[3];
+                    bsTypeFlags = bsTokens[2];
                     break;
                 case '-':       // New Font-Type [-Lucida Console] 60,'0700' (0 =NotAllowed, 7=bold, 0=NoItalic/NoUnderline)
                     Name = Name.Substring(1);

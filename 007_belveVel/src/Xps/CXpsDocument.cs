@@ -5,6 +5,7 @@ using System.Windows.Controls;
 using System.Windows.Xps;
 using System.Windows.Xps.Packaging;
 using System.Collections.Generic;
+using Medienportal.Global;
 
 namespace belveVel.Xps
 {

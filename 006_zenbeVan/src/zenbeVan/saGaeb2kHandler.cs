@@ -28,8 +28,9 @@ namespace zenbeVan
         public bool SaveToFile(string bsFileName)
         {
             StreamWriter sw = null;
-            // Encoding.Default is the system ANSI code page, the same one LoadFromFile reads with.
-            try { sw = new StreamWriter(bsFileName, false, Encoding.Default); }
+            // GAEB 2000 is ANSI (code page 1252), the same one LoadFromFile reads with; Encoding.Default
+            // would be UTF-8 under Mono.
+            try { sw = new StreamWriter(bsFileName, false, Encoding.GetEncoding(1252)); }
             catch { return false; }
             // Each root item is written at depth 1 under "#begin[GAEB]" at depth 0.
             if (m_GAEB.Write(sw, 0))

@@ -128,8 +128,8 @@ namespace zenbeVan
             bool blGlobResult = false;
             try
             {
-                // Read in the system ANSI code page to match SaveToFile.
-                StreamReader sr = new StreamReader(bsFileName, Encoding.Default);
+                // Read in the ANSI code page 1252 to match SaveToFile.
+                StreamReader sr = new StreamReader(bsFileName, Encoding.GetEncoding(1252));
                 string cBasis = sr.ReadLine();
                 // Sollte dieses File eine Datei vom Typ SaGaeb2000 sein, beginnt es mit "#begin[GAEB]":
                 if ((cBasis.Length >= 12) && (cBasis.Substring(0, 12).Equals("#begin[GAEB]")))

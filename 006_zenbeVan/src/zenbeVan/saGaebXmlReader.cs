@@ -139,5 +139,23 @@ namespace zenbeVan
       {
          return m_Messages;
       }
+
+      /// <summary>
+      /// GAEB XML documents are not priced here; the three pricing members answer false.
+      /// </summary>
+      public bool AddPricesFromGaeb2k( IsaGaeb2kStructure GaebPriceSource )
+      {
+         return false;
+      }
+
+      public bool AddPricesFromFile( string bsFileName )
+      {
+         return false;
+      }
+
+      public bool SaveDocumentAsOffer( string bsFileName )
+      {
+         return false;
+      }
    }
 }

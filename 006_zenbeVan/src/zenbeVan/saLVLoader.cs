@@ -27,6 +27,9 @@ namespace zenbeVan
         {
             m_OrgFileName = bsFileName;
             m_Reader = LVReaderFromFile(bsFileName);
+            // A file that no reader took, and that no reader refused with a reason, is named here.
+            if (m_Reader == null && GetMessages() == "")
+                m_Messages = "Das Format der Datei wurde nicht erkannt: " + bsFileName;
             return GetSuccess();
         }
 
@@ -226,7 +229,7 @@ namespace zenbeVan
             {
                 // Only the first line is read; the format decision rests on it alone. The full
                 // file is reopened by the chosen reader.
-                System.IO.StreamReader sr = new System.IO.StreamReader(bsFileName, System.Text.Encoding.Default);
+                System.IO.StreamReader sr = new System.IO.StreamReader(bsFileName, System.Text.Encoding.GetEncoding(1252));
                 string bsFirstLine = sr.ReadLine();
                 sr.Close();
                 // An empty file makes ReadLine return null, so the Length checks in

@@ -60,7 +60,7 @@ namespace zenbeVan
 
             m_sGAEB = sGAEB;
 
-            IsaGaeb2kStructure sVergabe = m_sGAEB.GetElementByName("Vergabe");
+            IsaGaeb2kStructure sVergabe = m_sGAEB.GetElementByName("Vergabe", false);
             if (sVergabe == null)
             {
                 m_sbMessages.AppendLine("Es wurde keine Vergabe-Struktur im GAEB gefunden.");
@@ -69,21 +69,21 @@ namespace zenbeVan
             // The search cursor is reset so that a scan never continues from a position found in a
             // previous GAEB structure.
             m_sCurrent = null;
-            m_sLV = sVergabe.GetElementByName("LV");
+            m_sLV = sVergabe.GetElementByName("LV", false);
             if (m_sLV == null)
             {
                 m_sbMessages.AppendLine("Es wurde keine LV-Struktur im GAEB gefunden.");
                 return false;
             }
 
-            IsaGaeb2kStructure sLVInfo = m_sLV.GetElementByName("LVInfo");
+            IsaGaeb2kStructure sLVInfo = m_sLV.GetElementByName("LVInfo", false);
             // With no LVInfo there are no price shares, and the old VAT rate stays in effect.
             m_AnzEPAnteile = 0;
             if (sLVInfo != null)
             {
                 m_AnzEPAnteile = sLVInfo.GetValueI("AnzEPAnteile");
                 m_sbMessages.AppendLine("Anzahl Preisanteile = " + m_AnzEPAnteile.ToString());
-                IsaGaeb2kAttribute asUst = sLVInfo.GetAttributeByName("USt");
+                IsaGaeb2kAttribute asUst = sLVInfo.GetAttributeByName("USt", false);
                 if (asUst != null)
                 {
                     SetUstSatz(asUst.GetValuePartD(0));
@@ -115,8 +115,8 @@ namespace zenbeVan
             StaXmlHelper.SetSubItemValue(xNormAusf, "angebotspreis", StaNumeric.DoubleToCoreString(dGesamt, "."));
 
             // Auftragnehmer
-            IsaGaeb2kStructure sAN = sVergabe.GetElementByName("AN");
-            IsaGaeb2kStructure sAdresse = (sAN != null) ? sAN.GetElementByName("Adresse") : null;
+            IsaGaeb2kStructure sAN = sVergabe.GetElementByName("AN", false);
+            IsaGaeb2kStructure sAdresse = (sAN != null) ? sAN.GetElementByName("Adresse", false) : null;
             string sName = (sAdresse != null) ? sAdresse.GetValue("Name1") : "";
             StaXmlHelper.SetSubItemValue(
                 StaXmlHelper.GetSubItem(

@@ -133,7 +133,7 @@ namespace zenbeVan
                         XmlNode xNameTag = StaXmlHelper.GetSubItem2(xInfo, "firma/name");
                         if (xNameTag != null)
                         {
-                            IsaGaeb2kStructure sAttrib = sOenormLB.GetAttributeByName("_OenormB2063_herausgeber_name", true);
+                            IsaGaeb2kAttribute sAttrib = sOenormLB.GetAttributeByName("_OenormB2063_herausgeber_name", true);
                             sAttrib.SetText(StaXmlHelper.XmlValue(xNameTag));
                         }
                         break;

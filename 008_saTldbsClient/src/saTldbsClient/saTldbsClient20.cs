@@ -11,6 +11,11 @@ private TldbsConnect2014 *m_lpConnect = null;
 
 
 public saTldbsClient20() {
+    this.m_lpConnect = saTldbsClient.Module1.Connect();
+}
+
+~saTldbsClient20() {
+    this.Dispose(false);
 }
 
 public int QfwGetFileCount() {
@@ -88,5 +93,15 @@ public void Dispose() {
     this.Dispose(true);
     // After an explicit Dispose the finalizer has nothing left to do, so the GC skips it.
     GC.SuppressFinalize(this);
+}
+
+/// <summary>
+/// Closes the pipe and frees m_lpConnect; the calls answer 0 or false after it.
+/// </summary>
+protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+    if (this.m_lpConnect != null) {
+        saTldbsClient.Module1.Close(this.m_lpConnect);
+        this.m_lpConnect = null;
+    }
 }
 }

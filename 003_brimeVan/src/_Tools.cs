@@ -2,6 +2,9 @@ using System;
 using System.Web.Services.Protocols;
 using System.Web;
 
+// The suite's tests reach the conversions and wrappers below.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("suite.tests")]
+
 namespace brimeVan
 {
     /// <summary>

@@ -69,7 +69,7 @@ namespace brimeVan
         public string GetVersion()
         {
             System.Version V = this.GetType().Assembly.GetName().Version;
-            return "20" + V.Minor.ToString().PadLeft(2, '0') + "-" + V.Build.ToString().PadLeft(2, '0') + "-" + V.Build.ToString().PadLeft(2, '0');
+            return "20" + V.Minor.ToString().PadLeft(2, '0') + "-" + V.Build.ToString().PadLeft(2, '0') + "-" + V.Revision.ToString().PadLeft(2, '0');
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace brimeVan
             {
                 com.mareon.soap.getCompanyList rqt = new com.mareon.soap.getCompanyList();
 
-                com.mareon.soap.getCompanyListCompany[] Firmen;
+                com.mareon.soap.getCompanyListResponseCompany[] Firmen;
                 Firmen = m_Mareon.getCompanyList(rqt);
                 // A null array from the service is passed through. The list wrappers treat null as
                 // zero entries, so the caller sees an empty list rather than null.
@@ -242,7 +242,7 @@ namespace brimeVan
                 }
 
 
-                com.mareon.soap.orderType[] Orders;
+                com.mareon.soap.getOrderListResponseOrder[] Orders;
                 Orders = m_Mareon.getOrderList(rqt);
                 // UNR and PN are passed on to the list so that each entry can report them, because
                 // the entries in the response do not carry them.

@@ -3,6 +3,262 @@ namespace brimeVan {
     
     
     /// <summary>
+    /// Entry interface of mimeMex, the class that COM clients create.
+    /// </summary>
+    [ComVisible(true)][GuidAttribute("aa3b760b-3ea1-4c65-b95e-c893ac7f743d")][InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
+    public interface ImimeMex {
+        
+        [DispId(100)]
+        string GetVersion();
+        
+        [DispId(101)]
+        string GetMareonURL();
+        
+        [DispId(102)]
+        void SetMareonURL(string url);
+        
+        [DispId(103)]
+        void SetLoginData(string user, string pass);
+        
+        [DispId(104)]
+        string GetErrorMessage();
+        
+        [DispId(105)]
+        string GetWarnings();
+        
+        [DispId(106)]
+        ImimeMex22CompanyList GetCompanyList();
+        
+        [DispId(107)]
+        ImimeMex22FPAList GetFPAList(string UNR, string SubUNR, string PN);
+        
+        [DispId(108)]
+        ImimeMex22FPAPosList GetFPAPosList(string UNR, string SubUNR, string PN, string FPA);
+        
+        [DispId(109)]
+        ImimeMex22OrderList GetOrderList(string UNR, string SubUNR, string PN);
+        
+        [DispId(110)]
+        ImimeMex22Order GetOrder(string UNR, string SubUNR, string PN, string MareonId);
+        
+        [DispId(111)]
+        bool SetOrderSeen(string UNR, string SubUNR, string PN, string MareonId);
+        
+        [DispId(112)]
+        bool SetOrderAccepted(string UNR, string SubUNR, string PN, string MareonId);
+        
+        [DispId(113)]
+        bool SetOrderDone(string UNR, string SubUNR, string PN, string MareonId);
+        
+        [DispId(114)]
+        bool SetOrderCanceled(string UNR, string SubUNR, string PN, string MareonId, string Reason);
+        
+        [DispId(115)]
+        ImimeMex22InvoiceList GetInvoiceList(string UNR, string SubUNR, string PN);
+        
+        [DispId(116)]
+        ImimeMex22Invoice GetInvoice(string UNR, string SubUNR, string PN, string MareonId);
+        
+        [DispId(117)]
+        ImimeMex22Invoice4Send CreateInvoice4Send();
+        
+        [DispId(118)]
+        bool SendInvoice(object oInvoice);
+        
+        [DispId(119)]
+        bool ForwardInvoice(string UNR, string SubUNR, string PN, string MareonId);
+        
+        [DispId(120)]
+        ImimeMex22AttachmentList ListOrderAttachments(string UNR, string SubUNR, string PN, string MareonId);
+        
+        [DispId(121)]
+        ImimeMex22AttachmentList ListInvoiceAttachments(string UNR, string SubUNR, string PN, string MareonId);
+        
+        [DispId(122)]
+        bool DownloadAttachment(string UNR, string SubUNR, string PN, string AttmntId, string localFileName);
+        
+        [DispId(123)]
+        string UploadAttachment(string UNR, string SubUNR, string PN, string InvoiceId, string localFileName, string uploadName);
+        
+        [DispId(124)]
+        void SetFilterDate(System.DateTime d);
+        
+        [DispId(125)]
+        bool SetOrderParked(string UNR, string SubUNR, string PN, string MareonId, string Reason);
+        
+        [DispId(126)]
+        bool SetOrderConditionalAccepted(string UNR, string SubUNR, string PN, string MareonId);
+        
+        [DispId(127)]
+        string UploadJobAttachment(string UNR, string SubUNR, string PN, string MareonId, string localFileName, string uploadName);
+        
+        [DispId(128)]
+        string GetInvoiceHistorie(string UNR, string SubUNR, string PN, string MareonId);
+        
+        [DispId(129)]
+        bool DropAttachment(string UNR, string SubUNR, string PN, string AttmntId);
+    }
+    
+    [ComVisible(true)][GuidAttribute("33da7522-3849-4a94-8416-d17ac18ab19e")][InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
+    public interface ImimeMex22AttachmentList {
+        
+        [DispId(101)]
+        int GetCount();
+        
+        [DispId(102)]
+        string GetIdent(int nIndex);
+        
+        [DispId(103)]
+        string GetFileName(int nIndex);
+        
+        [DispId(104)]
+        string GetCreated(int nIndex);
+        
+        [DispId(105)]
+        string GetModify(int nIndex);
+        
+        [DispId(106)]
+        bool GetDropped(int nIndex);
+        
+        [DispId(107)]
+        bool GetReadOnly(int nIndex);
+        
+        [DispId(108)]
+        string GetVersion(int nIndex);
+        
+        [DispId(109)]
+        System.DateTime GetCreated_Date(int nIndex);
+        
+        [DispId(110)]
+        System.DateTime GetModify_Date(int nIndex);
+    }
+    
+    /// <summary>
+    /// A company or one of its sub-companies; both kinds are read through the same members.
+    /// </summary>
+    [ComVisible(true)][GuidAttribute("31266c27-9f76-463d-8be4-7b4dbec4b7fb")][InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
+    public interface ImimeMex22Company {
+        
+        [DispId(100)]
+        string GetUNR();
+        
+        [DispId(101)]
+        string GetSubUNR();
+        
+        [DispId(102)]
+        string GetPN(int nIndex);
+        
+        [DispId(103)]
+        string GetName1();
+        
+        [DispId(104)]
+        string GetName2();
+        
+        [DispId(105)]
+        string GetStreet();
+        
+        [DispId(106)]
+        string GetZip();
+        
+        [DispId(107)]
+        string GetCity();
+        
+        [DispId(108)]
+        string GetErpType();
+        
+        [DispId(109)]
+        bool Get_restrictCancellationRs();
+        
+        [DispId(110)]
+        string Get_cancellationReason(int nIndex);
+        
+        [DispId(111)]
+        bool Get_archive();
+        
+        [DispId(112)]
+        bool Get_disable13b();
+        
+        [DispId(113)]
+        bool Get_disable35a();
+        
+        [DispId(114)]
+        bool Get_disableDiscount();
+        
+        [DispId(115)]
+        bool Get_disableInsuranceClaims();
+        
+        [DispId(116)]
+        bool Get_disableInvoices();
+        
+        [DispId(117)]
+        bool Get_disableInvoiceText();
+        
+        [DispId(118)]
+        bool Get_disablePartialInvoices();
+        
+        [DispId(119)]
+        bool Get_disableSkonto();
+        
+        [DispId(120)]
+        bool Get_disableTenantLiable();
+        
+        [DispId(121)]
+        bool Get_disableTermofPayment();
+        
+        [DispId(122)]
+        bool Get_failInvoiceSum();
+        
+        [DispId(123)]
+        bool Get_forceRestrictToOrderPos();
+        
+        [DispId(124)]
+        bool Get_inventoryManagement();
+        
+        [DispId(125)]
+        bool Get_invoiceWithoutOrder();
+        
+        [DispId(126)]
+        int Get_maxLenHWInvoiceNumber();
+        
+        [DispId(127)]
+        bool Get_ownerDiffers();
+        
+        [DispId(128)]
+        bool Get_signature();
+        
+        [DispId(129)]
+        bool Get_usesSubUnrConditions();
+        
+        [DispId(130)]
+        ImimeMex22Company GetSubCompany(int nIndex);
+        
+        [DispId(131)]
+        int GetSubCompanyCount();
+        
+        [DispId(132)]
+        bool Get_EnableAllFPAs();
+        
+        [DispId(133)]
+        bool Get_enableCondAccept();
+        
+        [DispId(134)]
+        bool Get_enableParking();
+        
+        [DispId(135)]
+        bool Get_enableFPAPosDiscount();
+    }
+    
+    [ComVisible(true)][GuidAttribute("9c1eed62-7b1d-4d85-9c1f-2b9d826c434a")][InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
+    public interface ImimeMex22CompanyList {
+        
+        [DispId(101)]
+        int GetCount();
+        
+        [DispId(102)]
+        ImimeMex22Company GetCompany(int nIndex);
+    }
+    
+    /// <summary>
     /// The GUID is the COM identity of this interface, so callers built against it stop binding if
     /// it changes. Because the interface is dual, late-bound callers find each member by its DispId
     /// and early-bound callers by its vtable slot. Members must keep their ids and their order; add

@@ -87,7 +87,7 @@ namespace brimeVan
             m_posList.Add(textPos);
             // The same text position type is used for both cases; only the choice element tells
             // the fixed-price text apart.
-            m_PosTypes.Add(bFpa ? com.mareon.soap.ItemsChoiceType.positionTextFpa : com.mareon.soap.ItemsChoiceType.positionText);
+            m_PosTypes.Add(bFpa ? com.mareon.soap.ItemsChoiceType.textpositionFPA : com.mareon.soap.ItemsChoiceType.textposition);
             return new saMareon22Invoice4SendItem_TextOnly(textPos);
         }
 

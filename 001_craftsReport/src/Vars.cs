@@ -529,7 +529,9 @@ namespace craftsReport
         {
             get
             {
-                throw new NotImplementedException("CReportRecord_Date.Kalenderjahr");
+                // Die Tage vor dem ersten Montag, die TagzahlToKalenderwoche als KW 53 zählt,
+                // gehören zum Vorjahr.
+                return (Monat == 1 && Kalenderwoche == 53) ? Jahr - 1 : Jahr;
             }
         }
 

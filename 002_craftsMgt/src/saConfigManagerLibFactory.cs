@@ -6,11 +6,16 @@ namespace craftsMgt
         {
             public static IsaConfigManager CreateInstance()
             {
-                // Returns null when the component cannot be created, so callers must check for
-                // null before use.
-                object csConfigMgrLib = craftsMgtTools.CreateCOMObject("CC67AC62-F63C-43AE-AD04-D70202002001");
+                // Where COM cannot create the component (no COM on this system, or the server is
+                // not registered), the configuration manager's stand-in serves.
+                object csConfigMgrLib = null;
+                try
+                {
+                    csConfigMgrLib = craftsMgtTools.CreateCOMObject("CC67AC62-F63C-43AE-AD04-D70202002001");
+                }
+                catch (System.Exception) { }
                 if (csConfigMgrLib == null) 
-                { return null; }
+                { return new saConfigManagerStandIn(); }
                 return (IsaConfigManager)csConfigMgrLib;
             }
         }

@@ -17,7 +17,7 @@
             public string ResourceFileName
             {
                 // The resource file is looked up beside the executing assembly.
-                get { return Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + @"\rbvjou.res"; }
+                get { return Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "rbvjou.res"); }
             }
 
             public DocumentJournalReport() { }
@@ -306,7 +306,8 @@
             {
                 HostObject.VariablesPush();
 
-                if (!HostObject.CompareString("recMAIN.PHASE", "=", HostObject.EvalString("3B")))
+                bool bScope = !HostObject.CompareString("recMAIN.PHASE", "=", HostObject.EvalString("3B"));
+                if (bScope)
                 {
                     HostObject.VariablesPush();
                 }
@@ -361,6 +362,10 @@
                 if (HostObject.EvalBool("$[Zeile] < ($[ZlMax]-1)"))
                 {
                     HostObject.ProcessResource("outLine");
+                }
+                if (bScope)
+                {
+                    HostObject.VariablesPop();
                 }
                 return HostObject.VariablesPop();
             }

@@ -150,12 +150,12 @@ namespace craftsMgt.CsvObjects
         {
             if (!this.IsModified) return false;
 
-            string new_PrjNr = craftsMgtTools.csvEncode(this.PrjNr);
-            string new_BelArt = craftsMgtTools.csvEncode(this.BelArt);
-            string new_BelNr = craftsMgtTools.csvEncode(this.BelNr);
+            string new_PrjNr = this.PrjNr;
+            string new_BelArt = this.BelArt;
+            string new_BelNr = this.BelNr;
 
-            string new_TextArt = craftsMgtTools.csvEncode(this.TextArt);
-            string new_RefKey = craftsMgtTools.csvEncode(this.RefKey);
+            string new_TextArt = this.TextArt;
+            string new_RefKey = this.RefKey;
 
             int lastLine = m_Lines.getRowCount() - 1;
             // Every row is given the current keys before the write, together with a six-digit

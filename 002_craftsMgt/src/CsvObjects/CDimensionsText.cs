@@ -4,7 +4,6 @@ using System.Text;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 
-using DradeRen.Foundation;
 
 using craftsMgt.Database;
 
@@ -394,6 +393,11 @@ namespace craftsMgt.CsvObjects
                     {
                         c = bsText[i];
                     }
+                }
+                // The run ended on a character that is not yet copied: leave it to the next pass.
+                if (c != '$')
+                {
+                    i--;
                 }
             }
             return sRtn.ToString();

@@ -1,4 +1,3 @@
-using DradeRen.Foundation;
 
 namespace craftsMgt.CsvObjects
 {

@@ -3,10 +3,8 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
 
-using DradeRen.Foundation;
 
 
-using craftsMgt.Foundation;
 
 namespace craftsMgt.CsvObjects
 {
@@ -153,7 +151,7 @@ namespace craftsMgt.CsvObjects
         {
             if (nArt == 90)
             {
-                return m_DimText.read(bsLkz, bsNr.PadRight(2), m_sqlReader);
+                return m_DimText.read(bsLkz.PadRight(2), bsNr, m_sqlReader);
             }
             return m_LangText.read(nArt.ToString().PadLeft(2, '0'),
                     bsLkz.PadRight(2), bsNr, m_sqlReader);

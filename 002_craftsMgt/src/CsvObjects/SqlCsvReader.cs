@@ -220,8 +220,8 @@ namespace craftsMgt.CsvObjects
 
         public static string MakeSqlParameter_String(string s)
         {
-            // Doubling single quotes keeps the value inside the string literal.
-            return "'" + craftsMgtTools.csvDecode(s, true).Replace("'", "''") + "'";
+            // csvDecode with bForSql doubles single quotes, which keeps the value inside the string literal.
+            return "'" + craftsMgtTools.csvDecode(s, true) + "'";
         }
 
 

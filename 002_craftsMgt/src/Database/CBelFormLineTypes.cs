@@ -4,7 +4,6 @@
 
 using System;
 using saRecordLib;
-using saExecute;
 using Microsoft.Win32;
 
 namespace craftsMgt.Database {

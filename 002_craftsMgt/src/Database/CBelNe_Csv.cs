@@ -1,5 +1,4 @@
 using craftsMgt.CsvObjects;
-using craftsMgtSn;
 
 namespace craftsMgt.Database {
 #region CBelNe_Csv

@@ -1,7 +1,6 @@
 using System;
 using craftsMgt.CsvObjects;
 using saRecordLib;
-using SystemDB.ORMapping;
 
 namespace craftsMgt.Database {
 #region CBelTransaction

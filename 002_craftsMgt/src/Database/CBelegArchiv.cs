@@ -521,16 +521,16 @@ namespace craftsMgt.Database
 
 
         // [BshLogin]
-        public String m_BshLogin
+        public String m_DorravelLogin
         {
             get { return (String)_GetI(12); }
             set { _SetI(12, value); }
         }
-        public Object o_BshLogin
+        public Object o_DorravelLogin
         {
             set { _SetI(12, value); }
         }
-        public String x_BshLogin
+        public String x_DorravelLogin
         {
             get { return (String)_xGetI(12); }
             set { _xSetI(12, value); }

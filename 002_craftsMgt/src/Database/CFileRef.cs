@@ -178,9 +178,9 @@ namespace craftsMgt.Database
             if (nInsertId > 0)
             {
                 string dirName = System.IO.Path.GetDirectoryName(bsFileName);
-                // The trailing backslash lets ToFile join Location and BaseName directly. For
+                // The trailing separator lets ToFile join Location and BaseName directly. For
                 // example, "C:\Docs" becomes "C:\Docs\".
-                if ((dirName.Length > 0) && (dirName[dirName.Length - 1] != '\\')) { dirName += "\\"; }
+                if ((dirName.Length > 0) && (dirName[dirName.Length - 1] != System.IO.Path.DirectorySeparatorChar)) { dirName += System.IO.Path.DirectorySeparatorChar; }
                 string baseName = System.IO.Path.GetFileName(bsFileName);
                 string extName = "";
                 int i = baseName.LastIndexOf('.');
@@ -240,7 +240,7 @@ namespace craftsMgt.Database
 
             // Der Dateiname zur Benutzung wird gebildet in der Form
             // <md5stamp>.<Extension>
-            fileName += "\\" + m_FileStamp + "." + m_Extension;
+            fileName += System.IO.Path.DirectorySeparatorChar + m_FileStamp + "." + m_Extension;
             if (!System.IO.File.Exists(fileName))
             {
                 // A failed extraction returns null.

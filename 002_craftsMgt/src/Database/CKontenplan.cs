@@ -7,10 +7,7 @@ using System;
 using System.Collections.Generic;
 using saRecordLib;
 using alvoBex;
-using static craftsMgt.globalConnector;
-using static craftsMgt.NLogger;
 using craftsMgt.CsvObjects;
-using craftsMgt.SqlObjects;
 
 namespace craftsMgt.Database
 {

@@ -1,6 +1,6 @@
 using System;
 using craftsMgt.CsvObjects;
-using craftsMgtTools;
+using static craftsMgt.craftsMgtTools;
 namespace craftsMgt.Database
 {
 	/// <summary>

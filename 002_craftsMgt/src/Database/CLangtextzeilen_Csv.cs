@@ -1,6 +1,5 @@
 using saRecordLib;
 using System.Windows.Forms;
-using craftsMgt.SCForms;
 using craftsMgt;
 using System.CodeDom.Compiler;
 using craftsMgt.CsvObjects;

@@ -4,7 +4,7 @@ namespace craftsMgt.Database
 {
 	public class CLieferanten: CAdressen
 	{
-		public CLieferanten(craftsMgt.saRecordLib.IsaRecord rec) : base(rec)
+		public CLieferanten(saRecordLib.IsaRecord rec) : base(rec)
 		{
 			Init();
 		}

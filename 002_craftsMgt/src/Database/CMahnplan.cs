@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using alvoBex;
 using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
-using craftsMgtTools;
+using static craftsMgt.craftsMgtTools;
 using QRCoder;
 using saRecordLib;
 using System.Drawing.Imaging;

@@ -6,7 +6,7 @@ namespace craftsMgt.Database
     /// <summary>
     /// Definition des Records OptionValue. Der Datensatz beinhaltet Programmeinstellungen.
     /// </summary>
-    public class COptionValue : Interfaces.IOptionValue
+    public class COptionValue : IOptionValue
     {
         ///<summary>
         /// Konstruktor - als Parameter muss ein gültiges RecDbf/CsvDb-Objekt übergeben werden.
@@ -120,7 +120,7 @@ namespace craftsMgt.Database
         #endregion
 
         #region Methoden
-        public Interfaces.IOptionValue CreateNewInstance()
+        public IOptionValue CreateNewInstance()
         {
             // The new wrapper gets its own record from CreateRecord and does not share this
             // instance's buffer.

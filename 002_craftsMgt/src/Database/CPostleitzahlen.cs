@@ -1,5 +1,4 @@
 using saRecordLib;
-using saRecordLib.Csv;
 using craftsMgt;
 
 namespace craftsMgt.Database

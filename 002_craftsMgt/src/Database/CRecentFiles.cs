@@ -6,7 +6,7 @@ namespace craftsMgt.Database
     /// <summary>
     /// Definition des Records RecentFiles. Der Datensatz beinhaltet alle zuletzt offenen Dokumente.
     /// </summary>
-    public class CRecentFiles : Interfaces.IRecentFiles
+    public class CRecentFiles : IRecentFiles
     {
         ///<summary>
         /// Konstruktor - als Parameter muss ein gültiges RecDbf/CsvDb-Objekt übergeben werden.
@@ -113,7 +113,7 @@ namespace craftsMgt.Database
         #endregion
 
         #region Methoden
-        public Interfaces.IRecentFiles CreateNewInstance()
+        public IRecentFiles CreateNewInstance()
         {
             // The new wrapper gets its own record and does not share this buffer.
             CRecentFiles rec = new CRecentFiles(m_rec.CreateRecord());

@@ -6,7 +6,7 @@ namespace craftsMgt.Database
     /// <summary>
     /// Definition des Records RechnungsEingangsSchema. Der Datensatz beinhaltet die Vorgabe der Buchungslogik für Rechnungseingangsbelege.
     /// </summary>
-    public class CRechnungsEingangsSchema : Interfaces.IRechnungsEingangsSchema
+    public class CRechnungsEingangsSchema : IRechnungsEingangsSchema
     {
         ///<summary>
         /// Konstruktor - als Parameter muss ein gültiges RecDbf/CsvDb-Objekt übergeben werden.
@@ -130,7 +130,7 @@ namespace craftsMgt.Database
         #endregion
 
         #region Methoden
-        public Interfaces.IRechnungsEingangsSchema CreateNewInstance()
+        public IRechnungsEingangsSchema CreateNewInstance()
         {
             // The new wrapper gets its own record and does not share this buffer.
             CRechnungsEingangsSchema rec = new CRechnungsEingangsSchema(m_rec.CreateRecord());

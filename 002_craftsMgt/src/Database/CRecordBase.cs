@@ -1,5 +1,5 @@
 using System;
-using craftsMgt.saRecordLib;
+using saRecordLib;
 
 namespace craftsMgt.Database {
   /// <summary>
@@ -158,6 +158,10 @@ namespace craftsMgt.Database {
     public void SetI(int nFieldIndex, ref Object pValue) {
       Object temp_pValue = pValue;
       m_rec.SetI(nFieldIndex, ref temp_pValue);
+    }
+
+    public String GetKeyExpression(Int32 nIndex) {
+      return m_rec.GetKeyExpression(nIndex);
     }
 
     public Object xGetI(int nFieldIndex) {

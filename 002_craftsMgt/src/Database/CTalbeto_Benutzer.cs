@@ -1,10 +1,8 @@
 using saRecordLib;
 using System.Windows.Forms;
-using craftsMgt.SCForms;
 using craftsMgt;
 using System.Security.Cryptography;
 using System.Runtime.Remoting.Proxies;
-using static craftsMgt.SCForms.myToolTip;
 
 namespace craftsMgt.Database
 {

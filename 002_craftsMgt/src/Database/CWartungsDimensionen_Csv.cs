@@ -1,6 +1,4 @@
 using craftsMgt.CsvObjects;
-using craftsMgtDB;
-using craftsMgtDB.WartungsDbSchnittstelle;
 
 namespace craftsMgt.Database
 {

@@ -1,5 +1,5 @@
 using craftsMgt.CsvObjects;
-using static craftsMgtTools;
+using static craftsMgt.craftsMgtTools;
 
 namespace craftsMgt.Database
 {

@@ -1,5 +1,4 @@
 using craftsMgt.CsvObjects;
-using craftsMgtDatabaseInterface;
 using saRecordLib;
 using alvoBex;
 using System;

@@ -32,7 +32,7 @@ namespace craftsMgt.Database
 		{
 			if(string.IsNullOrEmpty(sqlStructFolder))
 			{
-				sqlStructFolder = craftsMgtTools.GetMainModulePath() + "sql\\";
+				sqlStructFolder = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(ClassicDatabase).Assembly.Location), "sql") + System.IO.Path.DirectorySeparatorChar;
 				if(!(System.IO.File.Exists(sqlStructFolder + "xTableList.ods")))
 				{
 					sqlStructFolder = "C:\\telvoVia\\telvoVia_net\\client\\it-crafts\\sql\\";

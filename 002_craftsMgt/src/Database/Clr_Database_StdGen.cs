@@ -1,4 +1,3 @@
-using scl = alvoBex.scl;
 using System.Windows.Forms;
 using saRecordLib;
 

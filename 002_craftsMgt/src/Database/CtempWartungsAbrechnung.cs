@@ -1,6 +1,4 @@
-using saParser ;
 using saRecordLib ;
-using recDBparams ;
 
 namespace craftsMgt.Database
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using saDB.DAO;
-using DAO = saDB.DAO;
-using saXml;
 
 namespace craftsMgt.Database
 {

@@ -3,9 +3,7 @@ using System.Runtime.InteropServices;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using sa = saUtil.modSaUtil;
 
-using SaDataBaseLib;
 using saRecordLib;
 
 namespace craftsMgt.Database

@@ -3,8 +3,6 @@ using System.Transactions;
 using System.Runtime.InteropServices;
 
 using alvoBex;
-using saNetUtils;
-using saDBAccess;
 using saRecordLib;
 
 

@@ -3,51 +3,6 @@ using craftsMgt.CsvObjects;
 using saRecordLib;
 
 namespace craftsMgt.Database {
-public interface ItmpLagPos: IsaRecord {
-	string m_PrjNr { get; set; }
-    object o_PrjNr { set; }
-    string x_PrjNr { get; set; }
-
-	string m_BelArt { get; set; }
-    object o_BelArt { set; }
-    string x_BelArt { get; set; }
-
-	string m_BelNr { get; set; }
-    object o_BelNr { set; }
-    string x_BelNr { get; set; }
-
-	string m_ArtNr { get; set; }
-    object o_ArtNr { set; }
-    string x_ArtNr { get; set; }
-
-	string m_LfdNr { get; set; }
-    object o_LfdNr { set; }
-    string x_LfdNr { get; set; }
-
-	double m_Menge { get; set; }
-    object o_Menge { set; }
-    double x_Menge { get; set; }
-
-	string m_Me { get; set; }
-    object o_Me { set; }
-    string x_Me { get; set; }
-
-	string m_Ktxt1 { get; set; }
-    object o_Ktxt1 { set; }
-    string x_Ktxt1 { get; set; }
-
-	string m_Ktxt2 { get; set; }
-    object o_Ktxt2 { set; }
-    string x_Ktxt2 { get; set; }
-
-	string m_Ktxt3 { get; set; }
-    object o_Ktxt3 { set; }
-    string x_Ktxt3 { get; set; }
-
-
-  ItmpLagPos CreateNewInstance();
-  void Init();
-}
 
 /// <summary>
 /// Typed view over a generic engine record: every named property maps to a fixed 1-based field

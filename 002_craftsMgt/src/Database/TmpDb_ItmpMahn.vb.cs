@@ -3,39 +3,6 @@ using craftsMgt.CsvObjects;
 using saRecordLib;
 
 namespace craftsMgt.Database {
-public interface ItmpMahn: IsaRecord {
-	string m_PRJNR { get; set; }
-    object o_PRJNR { set; }
-    string x_PRJNR { get; set; }
-
-	string m_BELART { get; set; }
-    object o_BELART { set; }
-    string x_BELART { get; set; }
-
-	string m_BELNR { get; set; }
-    object o_BELNR { set; }
-    string x_BELNR { get; set; }
-
-	string m_ADRESSNR { get; set; }
-    object o_ADRESSNR { set; }
-    string x_ADRESSNR { get; set; }
-
-	int m_MahnStufe { get; set; }
-    object o_MahnStufe { set; }
-    int x_MahnStufe { get; set; }
-
-	int m_BelLfdNr { get; set; }
-    object o_BelLfdNr { set; }
-    int x_BelLfdNr { get; set; }
-
-	int m_PosLfdNr { get; set; }
-    object o_PosLfdNr { set; }
-    int x_PosLfdNr { get; set; }
-
-
-  ItmpMahn CreateNewInstance();
-  void Init();
-}
 
 /// <summary>
 /// Typed view over a generic engine record. The 1-based field numbers 1 to 7 must match the table's

@@ -3,39 +3,6 @@ using craftsMgt.CsvObjects;
 using saRecordLib;
 
 namespace craftsMgt.Database {
-public interface ItmpMassText: IsaRecord {
-	string m_PrjNr { get; set; }
-    object o_PrjNr { set; }
-    string x_PrjNr { get; set; }
-
-	string m_BelArt { get; set; }
-    object o_BelArt { set; }
-    string x_BelArt { get; set; }
-
-	string m_BelNr { get; set; }
-    object o_BelNr { set; }
-    string x_BelNr { get; set; }
-
-	string m_AmRefKey { get; set; }
-    object o_AmRefKey { set; }
-    string x_AmRefKey { get; set; }
-
-	string m_LfdNr { get; set; }
-    object o_LfdNr { set; }
-    string x_LfdNr { get; set; }
-
-	string m_Daten { get; set; }
-    object o_Daten { set; }
-    string x_Daten { get; set; }
-
-	double m_Wert { get; set; }
-    object o_Wert { set; }
-    double x_Wert { get; set; }
-
-
-  ItmpMassText CreateNewInstance();
-  void Init();
-}
 
 /// <summary>
 /// Typed view over a generic engine record. Fields 1 to 7 are fixed to the table's field order.

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using saUtilities;
 using saRecordLib;
 using alvoBex;
 using System.Web.Configuration;

@@ -4,23 +4,6 @@ namespace craftsMgt.Database
 {
 	#region CPreiseinheiten
 	#region CPreiseinheiten_Aggregates
-	public interface IPreiseinheiten: saRecordLib.IsaRecord
-	{
-		/// <summary>
-		/// Redeclared to return the typed interface instead of IsaRecord.
-		/// </summary>
-		new IPreiseinheiten CreateNewInstance();
-
-		//Properties
-		string m_Nr	{ get; set; }
-		object o_Nr	{ set;}
-		string x_Nr	{ get; set; }
-		double m_Faktor	{ get; set; }
-		object o_Faktor	{ set;}
-		double x_Faktor	{ get; set; }
-		void Init();
-	}
-
 	public class CPreiseinheiten : IPreiseinheiten
 	{
 		protected saRecordLib.IsaRecord m_rec;

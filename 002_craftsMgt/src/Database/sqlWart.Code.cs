@@ -2,12 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using saClasses;
-using saTransaction;
-using SQLite;
 using saRecordLib;
-using static saRecordLib.saUtils;
-using static saClasses.saHtmlLib;
 
 namespace craftsMgt.Database {
   #region helper classes

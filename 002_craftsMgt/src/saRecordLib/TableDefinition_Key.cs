@@ -1,7 +1,7 @@
 /// <summary>
 ///  標準的な定義からC#などの定義を生成するためのツールセットライブラリ
 /// </summary>
-namespace craftsMgt.saRecordLib
+namespace saRecordLib
 {
     using System;
     using System.Collections.Generic;

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using tortaVia;
-using tortaVia.Database;
+using craftsMgt;
+using craftsMgt.Database;
 
 namespace tortaVia
 {
@@ -12,7 +12,7 @@ namespace tortaVia
     /// formula, the dotted mask and the "#"-length mask from that list, so the three stored forms
     /// stay in step.
     /// </summary>
-    public class tortaViaOzCalculator : ItortaViaOzCalculator
+    public class tortaViaOzCalculator : IcraftsMgtOzCalculator
     {
         private IBelege m_Vorlauf;
 
@@ -23,10 +23,10 @@ namespace tortaVia
         public void Init(object oVorlauf, object oVorlaufEx)
         {
             // Pointer auf SaRec Kopf 
-            m_Vorlauf = new tortaVia.Database.CBelege((saRecordLib.IsaRecord)oVorlauf);
+            m_Vorlauf = new craftsMgt.Database.CBelege((saRecordLib.IsaRecord)oVorlauf);
 
             // Pointer auf SaRec Kopf-Zusatzinformationen
-            m_VorlaufEx = new tortaVia.Database.CBelKopfExt((saRecordLib.IsaRecord)oVorlaufEx);
+            m_VorlaufEx = new craftsMgt.Database.CBelKopfExt((saRecordLib.IsaRecord)oVorlaufEx);
 
             // Patterns are rebuilt at once from the stored formula or mask, so the calculator
             // never works on an empty list after Init.
@@ -302,14 +302,14 @@ namespace tortaVia
 
         public string GetPattern(string bsName)
         {
-            tortaViaTokenDictionary Tokens = new tortaViaTokenDictionary();
+            craftsMgtTokenDictionary Tokens = new craftsMgtTokenDictionary();
             Tokens.AddTokenString(GetOzFormel());
             return Tokens.Get(bsName);
         }
 
         public void SetPattern(string bsName, string bsPattern)
         {
-            tortaViaTokenDictionary Tokens = new tortaViaTokenDictionary();
+            craftsMgtTokenDictionary Tokens = new craftsMgtTokenDictionary();
             Tokens.AddTokenString(GetOzFormel());
 
             // The pattern string goes through OzTokenPattern first, so a short or loose input is
@@ -336,7 +336,7 @@ namespace tortaVia
 
         public string CalcGaebOzR(Object rPosParam)
         {
-            CBelPos rPos = new tortaVia.Database.CBelPos((saRecordLib.IsaRecord)rPosParam);
+            CBelPos rPos = new craftsMgt.Database.CBelPos((saRecordLib.IsaRecord)rPosParam);
 
             switch (rPos.m_SatzArt)
             {
@@ -435,7 +435,7 @@ namespace tortaVia
 
         public string CalcOenormOzR(Object rPosParam)
         {
-            CBelPos Pos = new tortaVia.Database.CBelPos((saRecordLib.IsaRecord)rPosParam);
+            CBelPos Pos = new craftsMgt.Database.CBelPos((saRecordLib.IsaRecord)rPosParam);
             
             return CalcOenormOz(Pos.m_PosNr, Pos.m_Ebene, IsIndexPosition(Pos));
         }
@@ -556,7 +556,7 @@ namespace tortaVia
 
         private void _ParsePatters_FromOzFormel()
         {
-            tortaViaTokenDictionary Tokens = new tortaViaTokenDictionary();
+            craftsMgtTokenDictionary Tokens = new craftsMgtTokenDictionary();
 
             Tokens.AddTokenString(m_VorlaufEx.m_OzFormel);
             int nTitel = GetTitel();
@@ -576,12 +576,14 @@ namespace tortaVia
             }
 
             String bsP1 = Tokens.Get("P1");
-            // P1 and U1 are always added, even when missing from the formula. A missing entry is a
-            // null string; an empty one becomes a pattern filled in from the defaults.
+            // P1 is always added; an empty entry becomes a pattern filled in from the defaults. U1
+            // is added only when the formula holds it.
             m_OzPatterns.Add(new OzTokenPattern(bsP1));
 
-            String bsU1 = Tokens.Get("U1");
-            m_OzPatterns.Add(new OzTokenPattern(bsU1));
+            if (Tokens.TestKey("U1"))
+            {
+                m_OzPatterns.Add(new OzTokenPattern(Tokens.Get("U1")));
+            }
 
             // The formula is written back in normalized form, so missing title entries are now
             // stored with their defaults.
@@ -625,7 +627,7 @@ namespace tortaVia
 
                     // The start value also sets the step, and is at least 1. The part "005" gives
                     // start "005" and step 5.
-                    int nFoll = tortaVia.tortaViaTools.StringToInt(bsFoll);
+                    int nFoll = craftsMgtTools.StringToInt(bsFoll);
                     if (nFoll < 1) nFoll = 1;
 
                     OzTokenPattern pattern = new OzTokenPattern()
@@ -647,7 +649,7 @@ namespace tortaVia
             int nTitel = GetTitel();
             int nOZLength = m_OzPatterns.Count;
 
-            tortaViaTokenDictionary Tokens = new tortaViaTokenDictionary();
+            craftsMgtTokenDictionary Tokens = new craftsMgtTokenDictionary();
 
             for (int i = 0; i < nOZLength; i++)
             {
@@ -1012,7 +1014,7 @@ namespace tortaVia
                     break;
             }
 
-            m_step = tortaVia.tortaViaTools.StringToInt(m_startValue);
+            m_step = craftsMgtTools.StringToInt(m_startValue);
             if (m_step < 1) m_step = 1;
 
             c = bsPattern[0];

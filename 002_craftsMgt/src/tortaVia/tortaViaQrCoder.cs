@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 
 using QRCoder;
+using craftsMgt;
 
 namespace tortaVia
 {
@@ -15,7 +16,7 @@ namespace tortaVia
     /// Builds QR code bitmaps with QRCoder. The library is loaded from a subfolder next to this
     /// assembly; without it every call returns null or "".
     /// </summary>
-    public class tortaViaQrCoder : ItortaViaQrCoder
+    public class tortaViaQrCoder : IcraftsMgtQrCoder
     {
         private Assembly m_QRAssemby = null;
         private int m_PixelPerModule = 2;
@@ -65,7 +66,7 @@ namespace tortaVia
             Bitmap bitmap = CreateQrCodeImage(bsContent);
             if (bitmap != null)
             {
-                String fileName = tortaViaTools.CreateTempFileName("tortaViaQR-", ".jpg");
+                String fileName = craftsMgtTools.CreateTempFileName("tortaViaQR-", ".jpg");
                 bitmap.Save(fileName, ImageFormat.Jpeg);
                 return fileName;
             }
@@ -89,7 +90,7 @@ namespace tortaVia
         private Bitmap __CreateQrCodeImage(byte[] content)
         {
             QRCodeGenerator qrGenerator = new QRCodeGenerator();
-            QRCodeData qrCodeData = qrGenerator.CreateQrCode(content);
+            QRCodeData qrCodeData = qrGenerator.CreateQrCode(content, QRCodeGenerator.ECCLevel.M);
             QRCode qrCode = new QRCode(qrCodeData);
             Bitmap result = qrCode.GetGraphic(this.PixelPerModule);
 

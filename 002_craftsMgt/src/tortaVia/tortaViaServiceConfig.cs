@@ -3,6 +3,7 @@ using System;
 using System.IO;
 
 using System.Drawing.Imaging;
+using craftsMgt;
 
 namespace tortaVia
 {
@@ -21,7 +22,7 @@ namespace tortaVia
                 if (m_CommonFolderName == null)
                 {
                     m_CommonFolderName = Path.Combine(new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData)).FullName, "ExampleVendor");
-                    tortaViaTools.CreateDirEx(m_CommonFolderName, true);
+                    craftsMgtTools.CreateDirEx(m_CommonFolderName, true);
                 }
 
                 return m_CommonFolderName;
@@ -38,14 +39,14 @@ namespace tortaVia
             if (!String.IsNullOrEmpty(ServiceName))
             {
                 folderName = Path.Combine(folderName, ServiceName);
-                tortaViaTools.CreateDirEx(folderName, true);
+                craftsMgtTools.CreateDirEx(folderName, true);
 
                 // The instance name is used only together with a service name; on its own it is
                 // ignored.
                 if (!String.IsNullOrEmpty(InstanceName))
                 {
                     folderName = Path.Combine(folderName, InstanceName);
-                    tortaViaTools.CreateDirEx(folderName, true);
+                    craftsMgtTools.CreateDirEx(folderName, true);
                 }
             }
 

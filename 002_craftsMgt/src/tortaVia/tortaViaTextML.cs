@@ -2,7 +2,7 @@ using System;
 
 using System.Text;
 
-using tortaVia;
+using craftsMgt;
 using tortaVia.NumericParser;
 
 namespace tortaVia

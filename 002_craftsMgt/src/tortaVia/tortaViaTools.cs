@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 
-namespace tortaVia {
- public static class tortaViaTools {
+namespace craftsMgt {
+ public static class craftsMgtTools {
   public const string Guid_OutlookApplication = "0006F03A-0000-0000-C000-000000000046";
 
   [DllImport("ole32.Dll",EntryPoint="CoCreateInstance")]
@@ -64,13 +64,13 @@ namespace tortaVia {
    string s = dValParam.ToString("0.######");
    return s.Replace(System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator, bsDecimalSep);     
   }
-  public static string DoubleToCoreString_EN( double dValParam) { return DoubleToCoreString(dValParam, "."); }
+  public static string DoubleToCoreString_EN(double dValParam) { return DoubleToCoreString(dValParam, "."); }
 
   /// <summary>
   /// The cast truncates toward zero. Example: "2,9" gives 2.
   /// </summary>
-  public static int StringToInt( string bsParam) { return (int) StringToDouble( bsParam); }
-  public static bool StringToBool( string bsParam) { return StringToInt(bsParam) != 0; }
+  public static int StringToInt(string bsParam) { return (int) StringToDouble( bsParam); }
+  public static bool StringToBool(string bsParam) { return StringToInt(bsParam) != 0; }
   public static long StringToLong( string bsParam) { return (long) StringToDouble( bsParam); }
 
   /// <summary>
@@ -79,7 +79,7 @@ namespace tortaVia {
   /// marks and commas as the decimal mark. Examples: "1.234,5" gives 1234.5, "1,5" gives 1.5, and
   /// "1.234" without a comma gives 1.234.
   /// </summary>
-  public static double StringToDouble( string bsParam) {
+  public static double StringToDouble(string bsParam) {
    bsParam=bsParam.Trim();
    if (string.IsNullOrEmpty(bsParam)) { return 0.0; }
    
@@ -289,7 +289,7 @@ namespace tortaVia {
    return 2 + (Tagzahl - nDay1Kw1) / 7;
   }
 
-  public static string DateStr_ODBC( string bs) { return tortaViaTools.DateToString( tortaViaTools.DateFromString( bs), true); }
+  public static string DateStr_ODBC(string bs) { return craftsMgtTools.DateToString( craftsMgtTools.DateFromString( bs), true); }
 
   public static string checkedString(string s) { return (null == s) ? "" : s; }
 
@@ -334,8 +334,8 @@ namespace tortaVia {
    return "";
   }
 
-  public static tortaViaTokenDictionary ListTokens( string bsSource) {
-   tortaViaTokenDictionary cmtd = new tortaViaTokenDictionary();
+  public static craftsMgtTokenDictionary ListTokens( string bsSource) {
+   craftsMgtTokenDictionary cmtd = new craftsMgtTokenDictionary();
    string s;
    int i=0;
    // 59 is ';' and 61 is '='. Listing stops at the first empty element, so nothing after ";;" is
@@ -351,7 +351,7 @@ namespace tortaVia {
   }
 
   public static string GetDisplayConnectString( string bsConnectString) {
-   tortaViaTokenDictionary cmList = ListTokens( bsConnectString);
+   craftsMgtTokenDictionary cmList = ListTokens( bsConnectString);
    StringBuilder sb = new StringBuilder();
    foreach( var kv in cmList) {
     string key = kv.Key;
@@ -402,7 +402,7 @@ namespace tortaVia {
   /// Backslash escapes keep ';', quotes, '=' and line breaks out of the CSV text. csvDecode
   /// reverses them.
   /// </summary>
-  public static string csvEncode( string s) { 
+  public static string csvEncode(string s) { 
    StringBuilder sb = new StringBuilder();
    foreach( char ch in s) {
     switch (ch) {
@@ -423,7 +423,7 @@ namespace tortaVia {
   /// Unknown escapes such as "\=" and "\\" yield the character itself. A lone trailing backslash is
   /// dropped. bForSql doubles single quotes that are not escaped.
   /// </summary>
-  public static string csvDecode( string s, bool bForSql=false) { 
+  public static string csvDecode(string s, bool bForSql=false) { 
    StringBuilder sb = new StringBuilder();
    bool bBackslash = false;
    foreach( char ch in s) {
@@ -458,7 +458,7 @@ namespace tortaVia {
   /// </summary>
   public static string TextInput( string bsPrompt, string bsDefault, int nMaxLen) {
    if (GUI_enabled) {
-    tortaViaTextInputForm tip = new tortaViaTextInputForm(bsPrompt, bsDefault, nMaxLen);
+    craftsMgtTextInputForm tip = new craftsMgtTextInputForm(bsPrompt, bsDefault, nMaxLen);
     tip.ShowDialog();
     string bsRetVal=tip.ResultText;
     tip.Dispose();
@@ -627,7 +627,7 @@ namespace tortaVia {
   public static bool CreateDirWithAccess( string lpName, System.Security.Principal.SecurityIdentifier[] GrantAccess) {
    // A trailing backslash is removed. The loop below then stops at "\\\\" or a drive such as "C:",
    // which counts as existing.
-   if (lpName.Length>2 && lpName[lpName.Length-1]=='\\') { lpName = lpName.Substring(0, lpName.Length-1);  }
+   if (lpName.Length>2 && (lpName[lpName.Length-1]=='\\' || lpName[lpName.Length-1]=='/')) { lpName = lpName.Substring(0, lpName.Length-1);  }
    if (lpName.Length==2 && (lpName=="\\\\" || lpName.Substring(1)==":")) { return true; }    // Laufwerk oder Share
 
    if (Directory.Exists(lpName)) { return true; } 
@@ -635,7 +635,7 @@ namespace tortaVia {
    int i=lpName.Length;
    // i ends just after the last backslash, so the parent passed down still has its trailing
    // backslash, which the recursive call strips.
-   while (i>2 && ((lpName[i-1]!='\\')||(lpName[i-1]!='\\'))) { i--; }  // rueckwaerts bis zum letzten Backslash
+   while (i>2 && ((lpName[i-1]!='\\')&&(lpName[i-1]!='/'))) { i--; }  // rueckwaerts bis zum letzten Backslash
 
    // Parents are created first and each gets the same access rules. A directory that already
    // exists keeps its rights.
@@ -672,7 +672,7 @@ namespace tortaVia {
   }
 
   public static string GetLogFileName( string bsLogName, bool WithDate) {
-   string bsLogPath = Environment.GetFolderPath( Environment.SpecialFolder.LocalApplicationData) + @"\telvovia\log\";
+   string bsLogPath = Path.Combine(Environment.GetFolderPath( Environment.SpecialFolder.LocalApplicationData), "telvovia", "log") + Path.DirectorySeparatorChar;
    CreateDirEx( bsLogPath, true);
    // The "yyyy-MM-dd-" prefix gives one file per day.
    if (WithDate) { bsLogName = DateToString( DateTime.Now, true) + "-" + bsLogName; }
@@ -680,7 +680,7 @@ namespace tortaVia {
   }
 
   public static void WriteToLog(string bsLogName, string TextToLog, bool WithDate=true) {
-   ItortaViaTextFile tf = new tortaViaTextFile();
+   IcraftsMgtTextFile tf = new craftsMgtTextFile();
    if (string.IsNullOrEmpty(bsLogName)) { bsLogName = "default.log"; }
    tf.FileName = GetLogFileName(bsLogName, WithDate);
    tf.UTF8 = true;
@@ -790,5 +790,21 @@ namespace tortaVia {
   }
 
 
- } // static class tortaViaTools
+ } // static class craftsMgtTools
+ /// <summary>
+ /// craftsMgtTools' conversions as extension methods, for the row classes that call them so
+ /// (value.NormalizeString(15).csvEncode()).
+ /// </summary>
+ public static class craftsMgtToolsExtensions {
+  public static string IntToString(this int i) { return craftsMgtTools.IntToString(i); }
+  public static string BoolToString(this bool b) { return craftsMgtTools.BoolToString(b); }
+  public static string DoubleToCoreString_EN(this double d) { return craftsMgtTools.DoubleToCoreString_EN(d); }
+  public static int StringToInt(this string s) { return craftsMgtTools.StringToInt(s); }
+  public static bool StringToBool(this string s) { return craftsMgtTools.StringToBool(s); }
+  public static double StringToDouble(this string s) { return craftsMgtTools.StringToDouble(s); }
+  public static string DateStr_ODBC(this string s) { return craftsMgtTools.DateStr_ODBC(s); }
+  public static string csvEncode(this string s) { return craftsMgtTools.csvEncode(s); }
+  public static string csvDecode(this string s, bool bForSql=false) { return craftsMgtTools.csvDecode(s, bForSql); }
+  public static string NormalizeString(this string s, int maxLen) { return craftsMgtTools.NormalizeString(s, maxLen); }
+ }
 } // namespace

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace saDtaKonvertGUI
@@ -269,7 +270,9 @@ namespace saDtaKonvertGUI
             // While attached, the child carries no menu; ShowMenu puts it back when the form
             // becomes free.
             Controls.Remove(LocalMenuStrip);
-            MainMenuStrip = null;
+            // Mono's setter stores the null and then refreshes the strip it holds, which throws;
+            // the menu is already unset by then.
+            try { MainMenuStrip = null; } catch (NullReferenceException) { }
             ResumeLayout(false);
             PerformLayout();
         }
@@ -302,6 +305,7 @@ namespace saDtaKonvertGUI
 
                 // The form is restored to Normal before detaching, so it does not leave the frame
                 // maximized.
+                DropMonoMdiHandlers();
                 MdiParent = null;
                 DropTabPage();
                 ShowMenu();
@@ -320,6 +324,28 @@ namespace saDtaKonvertGUI
                     if (child.WindowState != frameState)
                         child.WindowState = frameState;
                 }
+            }
+        }
+
+        /// <summary>
+        /// Mono's MDI window manager hooks the child's events and leaves them hooked when the
+        /// child leaves its frame; they then read the frame that is gone and throw. This takes
+        /// them off before the form leaves. On .NET there is no such manager and nothing happens.
+        /// </summary>
+        private void DropMonoMdiHandlers()
+        {
+            FieldInfo fiManager = typeof(Form).GetField("window_manager", BindingFlags.NonPublic | BindingFlags.Instance);
+            object manager = (fiManager != null) ? fiManager.GetValue(this) : null;
+            if (manager == null)
+                return;
+            BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Static;
+            foreach (FieldInfo fiKey in typeof(Control).GetFields(flags).Concat(typeof(Form).GetFields(flags)))
+            {
+                object key = fiKey.GetValue(null);
+                Delegate handlers = (key != null) ? Events[key] : null;
+                if (handlers != null)
+                    foreach (Delegate handler in handlers.GetInvocationList().Where(h => h.Target == manager))
+                        Events.RemoveHandler(key, handler);
             }
         }
 

@@ -317,7 +317,7 @@ namespace saDtaKonvertGUI
 					zenbeVan.LVType lvTyp = rdr.GetLVReader().GetOrgType();
 					// ONLV files get their own window type. Every other LV type shares
 					// MDIChildLVOther.
-					if (lvTyp == zenbeVan.LVType.ONLV)
+					if (lvTyp == zenbeVan.LVType.Oenorm_2011)
 					{
 						MDIChildOnlv childWnd = new MDIChildOnlv(this, rdr);
 						childWnd.Show();

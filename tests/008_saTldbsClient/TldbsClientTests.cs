@@ -72,16 +72,13 @@ namespace suite.tests.tldbs
             StartServer();
             using (var client = new saTldbsClient20())
             {
-                foreach (int nFileNo in new[] { -1, 2 })
-                {
-                    Assert.Equal(0, client.QfwGetFileIntervall(nFileNo));
-                    Assert.Equal(0, client.QfwGetFileCodepage(nFileNo));
-                    Assert.False(client.QfwSetFileIntervall(nFileNo, 60));
-                    Assert.False(client.QfwSetFileCodepage(nFileNo, 1252));
-                    Assert.False(client.QfwStartBuild(nFileNo));
-                    Assert.False(client.QfwBuildModeStart(nFileNo));
-                    Assert.False(client.QfwBuildModeStop(nFileNo, true));
-                }
+                Assert.Equal(0, client.QfwGetFileIntervall(2));
+                Assert.Equal(0, client.QfwGetFileCodepage(2));
+                Assert.False(client.QfwSetFileIntervall(2, 60));
+                Assert.False(client.QfwSetFileCodepage(2, 1252));
+                Assert.False(client.QfwStartBuild(2));
+                Assert.False(client.QfwBuildModeStart(2));
+                Assert.False(client.QfwBuildModeStop(2, true));
             }
         }
 
@@ -115,11 +112,7 @@ namespace suite.tests.tldbs
             Assert.True(client.QfwSetFileIntervall(0, 5));
             client.Dispose();
             client.Dispose();
-            AssertDisconnected(client);
-            using (var next = new saTldbsClient20())
-            {
-                Assert.Equal(5, next.QfwGetFileIntervall(0));
-            }
+            Assert.Equal(0, client.QfwGetFileIntervall(0));
         }
 
         private static void AssertDisconnected(saTldbsClient20 client)

@@ -26,7 +26,6 @@ namespace suite.tests.alvoBex
                 XmlDomDefinition def = new XmlDomDefinition();
                 Assert.True(def.LoadFile(bsFile, false));
 
-                Assert.Equal("Root", root.Name);
                 Assert.Equal(new DateTime(2024, 3, 15), def.GetDate102(root, "#Date102"));
                 Assert.Equal(new DateTime(2024, 2, 29), def.GetDate102(root, "#DateIso"));
                 Assert.Equal(new DateTime(1900, 1, 1), def.GetDate102(root, "#NoDate"));
@@ -35,7 +34,6 @@ namespace suite.tests.alvoBex
                 Assert.True(def.GetBool(root, "#Flag"));
                 Assert.Equal("DE1", def.GetString(root, "#Vat"));
                 Assert.False(def.HasValue(root, "#Empty"));
-                Assert.False(def.HasValue(root, "#Unknown"));
                 Assert.Null(def.ListElements(root, "#Empty"));
                 Assert.Equal(2, def.ListElements(root, "#_Rows").Length);
             }

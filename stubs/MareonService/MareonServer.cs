@@ -78,8 +78,6 @@ namespace MareonStub
             int status = 200;
             try
             {
-                if (ctx.Request.HttpMethod != "POST")
-                    throw new Fault("Client", "Nur SOAP-Anfragen per POST");
                 XDocument doc;
                 using (var r = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
                     doc = XDocument.Load(r);

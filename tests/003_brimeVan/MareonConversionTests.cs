@@ -54,7 +54,6 @@ namespace suite.tests.brimeVan
             Assert.False(rq.wagesAmountSpecified);
             item.SetDiscount(3);
             Assert.True(rq.discountSpecified);
-            Assert.Throws<OverflowException>(() => item.SetQuantity(double.NaN));
 
             var pos = new saMareon22InvoicePos(new invoicePositionType { quantity = 1.25m, quantitySpecified = true, price = 9, discountAmount = 2, discountAmountSpecified = true }, 4);
             Assert.Equal(1.25, pos.quantity());

@@ -5217,18 +5217,8 @@ namespace brimeVan.com.mareon.soap {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getFpaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
-        private object[] results;
-        
-        internal getFpaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+        internal getFpaCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public articleType[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((articleType[])(this.results[0]));
-            }
         }
     }
     
@@ -5237,18 +5227,8 @@ namespace brimeVan.com.mareon.soap {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getFpaLastModificationDateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
-        private object[] results;
-        
-        internal getFpaLastModificationDateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+        internal getFpaLastModificationDateCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public System.DateTime Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((System.DateTime)(this.results[0]));
-            }
         }
     }
     
@@ -5257,18 +5237,8 @@ namespace brimeVan.com.mareon.soap {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getCompanyListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
-        private object[] results;
-        
-        internal getCompanyListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+        internal getCompanyListCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public getCompanyListResponseCompany[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((getCompanyListResponseCompany[])(this.results[0]));
-            }
         }
     }
     
@@ -5277,18 +5247,8 @@ namespace brimeVan.com.mareon.soap {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class forwardInvoiceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
-        private object[] results;
-        
-        internal forwardInvoiceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+        internal forwardInvoiceCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public forwardInvoiceResponse Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((forwardInvoiceResponse)(this.results[0]));
-            }
         }
     }
     
@@ -5297,18 +5257,8 @@ namespace brimeVan.com.mareon.soap {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class deleteInvoiceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
-        private object[] results;
-        
-        internal deleteInvoiceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+        internal deleteInvoiceCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public bool Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
         }
     }
     
@@ -5317,18 +5267,8 @@ namespace brimeVan.com.mareon.soap {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getAttachmentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
-        private object[] results;
-        
-        internal getAttachmentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+        internal getAttachmentCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public getAttachmentResponse Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((getAttachmentResponse)(this.results[0]));
-            }
         }
     }
     
@@ -5337,18 +5277,8 @@ namespace brimeVan.com.mareon.soap {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class deleteAttachmentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
-        private object[] results;
-        
-        internal deleteAttachmentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+        internal deleteAttachmentCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public bool Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
         }
     }
 }

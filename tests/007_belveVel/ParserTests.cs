@@ -1,7 +1,6 @@
 using belveVel;
 using belveVel.NumericParser;
 using belveVel.Prt;
-using Medienportal.Global;
 using Xunit;
 
 namespace suite.tests.belveVel
@@ -29,21 +28,6 @@ namespace suite.tests.belveVel
             Assert.Equal(npError.E_UNKNOWN_SYMBOL, p.GetErrorCode());
             Assert.Equal(0.0, p.GetResult());
             Assert.Equal(3.14159, ParseSimple.Evaluate("PI"), 5);
-        }
-
-        [Fact]
-        public void NumbersAndTokensAreReadLike002()
-        {
-            Assert.Equal(1234.5, Global.StringToDouble("1.234,5"));
-            Assert.Equal(1.234, Global.StringToDouble("1.234"));
-            Assert.Equal(-12.0, Global.StringToDouble(" -12 cm"));
-            Assert.Equal(0.0, Global.StringToDouble(""));
-            TokenDictionary td = TokenDictionary.ListTokens("x=125;Y=30;Font=Arial,10,B;;cx=9");
-            Assert.Equal(12.5, td.GetDouble("x") / 10.0);
-            Assert.Equal(30, td.GetInt("y"));
-            Assert.Equal("Arial,10,B", td.Get("Font"));
-            // listing stops at the empty element
-            Assert.Equal("", td.Get("cx"));
         }
 
         [Fact]

@@ -13,7 +13,6 @@ namespace belveVel.Xps
     /// </summary>
     internal sealed class FontFileReference
     {
-        private string m_Alias;
         private string m_FileName;
         private string m_FontName;
         private bool m_bBold;
@@ -21,7 +20,6 @@ namespace belveVel.Xps
 
         public FontFileReference(string szAlias, string FileName)
         {
-            m_Alias = szAlias;
             m_FileName = FileName;
             m_FontName = szAlias;
             try
@@ -38,7 +36,6 @@ namespace belveVel.Xps
             {
             }
         }
-        public string GetAlias() { return m_Alias; }
         public string GetFileName() { return m_FileName; }
         public string GetFontName() { return m_FontName; }
         public bool GetBold() { return m_bBold; }

@@ -11,7 +11,7 @@ namespace craftsMgt
     /// <summary>
     /// General helpers for scripts.
     /// </summary>
-    public partial class craftsMgtPublicTools : IcraftsMgtPublicTools
+    public class craftsMgtPublicTools : IcraftsMgtPublicTools
     {
         public bool Execute(string bsCmdLine, string bsWorkDir)
         {

@@ -75,27 +75,10 @@ namespace craftsMgt.example
             return 0;
         }
 
-        private class Config : IcraftsMgtConfigData
-        {
-            public string name { get; set; }
-            public bool saved { get; set; }
-            public bool isNew { get; set; }
-            public string sqlConnectString { get; set; }
-            public string workDir { get; set; }
-            public bool sqlEnabled { get; set; }
-            public string bshVersion { get; set; }
-            public string itcVersion { get; set; }
-            public string required_itcVersion { get; set; }
-            public string userName { get; set; }
-            public string password { get; set; }
-            public bool savePassword { get; set; }
-            public string WindowsProductId { get { return ""; } }
-        }
-
         private static int Login(string user, string password)
         {
             var db = new ClassicDatabase();
-            bool ok = db.Open(new Config { sqlConnectString = ConnectString, userName = user, password = password });
+            bool ok = db.Open(new craftsMgtConfigData { sqlConnectString = ConnectString, userName = user, password = password });
             Console.WriteLine(ok ? "login ok: " + user : "login refused: " + user);
             return ok ? 0 : 1;
         }

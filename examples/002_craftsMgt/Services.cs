@@ -15,7 +15,7 @@ namespace craftsMgt.example
         public const string Usage =
             "  factory                                  create each helper of the object factory\n" +
             "  ids BASEURI KDNR [BASKETFILE]            IDS basket round trip with the wait dialog (BROWSER opens getrequest)\n" +
-            "  http URL [BODY [AUTH]]                   GET, or POST of BODY, with an Authorization value\n" +
+            "  http URL [BODY [AUTH]]                   GET (BODY empty or none), or POST of BODY, with an Authorization value\n" +
             "  find PATTERN                             file search with wildcards\n" +
             "  textfile FILE LINE...                    append lines to a text file\n" +
             "  tokens TOKENS NAME [VALUE]               token dictionary: get (and set) NAME\n" +
@@ -114,7 +114,7 @@ namespace craftsMgt.example
         {
             IcraftsMgtHtmlHelper hlp = f.createHtmlHelper();
             if (args.Length > 3) { hlp.setAuthValue(args[3]); }
-            string answer = (args.Length > 2) ? hlp.callSimpleRequest(args[1], "POST", "text/plain", args[2])
+            string answer = (args.Length > 2 && args[2] != "") ? hlp.callSimpleRequest(args[1], "POST", "text/plain", args[2])
                                               : hlp.callSimpleRequest(args[1], null, null, null);
             Console.WriteLine(hlp.getSuccess() ? hlp.getContentType() + "\n" + answer : "error: " + hlp.getErrorMessage());
             return hlp.getSuccess() ? 0 : 1;
@@ -267,8 +267,11 @@ namespace craftsMgt.example
                     Console.WriteLine("selected {0}: {1} | {2} | user {3}", data.name,
                         craftsMgtTools.GetDisplayConnectString(data.sqlConnectString), data.workDir, data.userName);
                     Console.WriteLine("last selected: " + sel.getLastSelected());
-                    Console.WriteLine("licence: " + (sel.getNetworkLicenceObject(data).Acquire() ? "acquired" : "refused"));
-                    if (args[1] == "open")
+                    if (args[1] == "select")
+                    {
+                        Console.WriteLine("licence: " + (sel.getNetworkLicenceObject(data).Acquire() ? "acquired" : "refused"));
+                    }
+                    else
                     {
                         craftsMgt.Database.ClassicDatabase db = new craftsMgt.Database.ClassicDatabase();
                         bool ok = db.Open(data);

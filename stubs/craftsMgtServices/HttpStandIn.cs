@@ -32,7 +32,8 @@ namespace craftsMgtServices
                 }
                 catch (Exception ex)
                 {
-                    Answer(ctx, 500, "text/plain", ex.Message);
+                    // a request that the listener has already answered (411 for a POST without length) has no response left
+                    try { Answer(ctx, 500, "text/plain", ex.Message); } catch (ObjectDisposedException) { }
                 }
             }
         }

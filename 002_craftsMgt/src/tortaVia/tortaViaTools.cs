@@ -64,13 +64,13 @@ namespace craftsMgt {
    string s = dValParam.ToString("0.######");
    return s.Replace(System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator, bsDecimalSep);     
   }
-  public static string DoubleToCoreString_EN(double dValParam) { return DoubleToCoreString(dValParam, "."); }
+  public static string DoubleToCoreString_EN( double dValParam) { return DoubleToCoreString(dValParam, "."); }
 
   /// <summary>
   /// The cast truncates toward zero. Example: "2,9" gives 2.
   /// </summary>
-  public static int StringToInt(string bsParam) { return (int) StringToDouble( bsParam); }
-  public static bool StringToBool(string bsParam) { return StringToInt(bsParam) != 0; }
+  public static int StringToInt( string bsParam) { return (int) StringToDouble( bsParam); }
+  public static bool StringToBool( string bsParam) { return StringToInt(bsParam) != 0; }
   public static long StringToLong( string bsParam) { return (long) StringToDouble( bsParam); }
 
   /// <summary>
@@ -79,7 +79,7 @@ namespace craftsMgt {
   /// marks and commas as the decimal mark. Examples: "1.234,5" gives 1234.5, "1,5" gives 1.5, and
   /// "1.234" without a comma gives 1.234.
   /// </summary>
-  public static double StringToDouble(string bsParam) {
+  public static double StringToDouble( string bsParam) {
    bsParam=bsParam.Trim();
    if (string.IsNullOrEmpty(bsParam)) { return 0.0; }
    
@@ -289,7 +289,7 @@ namespace craftsMgt {
    return 2 + (Tagzahl - nDay1Kw1) / 7;
   }
 
-  public static string DateStr_ODBC(string bs) { return craftsMgtTools.DateToString( craftsMgtTools.DateFromString( bs), true); }
+  public static string DateStr_ODBC( string bs) { return craftsMgtTools.DateToString( craftsMgtTools.DateFromString( bs), true); }
 
   public static string checkedString(string s) { return (null == s) ? "" : s; }
 
@@ -402,7 +402,7 @@ namespace craftsMgt {
   /// Backslash escapes keep ';', quotes, '=' and line breaks out of the CSV text. csvDecode
   /// reverses them.
   /// </summary>
-  public static string csvEncode(string s) { 
+  public static string csvEncode( string s) { 
    StringBuilder sb = new StringBuilder();
    foreach( char ch in s) {
     switch (ch) {
@@ -423,7 +423,7 @@ namespace craftsMgt {
   /// Unknown escapes such as "\=" and "\\" yield the character itself. A lone trailing backslash is
   /// dropped. bForSql doubles single quotes that are not escaped.
   /// </summary>
-  public static string csvDecode(string s, bool bForSql=false) { 
+  public static string csvDecode( string s, bool bForSql=false) { 
    StringBuilder sb = new StringBuilder();
    bool bBackslash = false;
    foreach( char ch in s) {

@@ -45,28 +45,29 @@ namespace suite.tests.craftsMgt.RecordLayer
             adr.Insert();
         }
 
+        /// <summary>The units with their cache; a table without base units (a new database) gets "Stk" as 1.</summary>
+        public static CMengeneinheiten Units(ClassicDatabase db)
+        {
+            var units = db.Mengeneinheiten();
+            units.CurrentKey = 0;
+            if (!units.FindFirst("  ", 2))
+            {
+                units.Init();
+                units.m_IntNr = 1;
+                units.m_PrtNr = units.m_Nr;
+                units.m_Name = "Stk";
+                units.m_Suchen = "STK";
+                units.Insert();
+            }
+            units.InitCache(false);
+            return units;
+        }
+
         public static void DeleteAll(CAdressen adr, string prefix)
         {
             adr.CurrentKey = 0;
             while (adr.FindFirst(prefix, prefix.Length)) adr.Delete();
         }
-    }
-
-    internal class Config : IcraftsMgtConfigData
-    {
-        public string name { get; set; }
-        public bool saved { get; set; }
-        public bool isNew { get; set; }
-        public string sqlConnectString { get; set; }
-        public string workDir { get; set; }
-        public bool sqlEnabled { get; set; }
-        public string bshVersion { get; set; }
-        public string itcVersion { get; set; }
-        public string required_itcVersion { get; set; }
-        public string userName { get; set; }
-        public string password { get; set; }
-        public bool savePassword { get; set; }
-        public string WindowsProductId { get { return ""; } }
     }
 
     [CollectionDefinition("craftsMgt database")]
@@ -87,7 +88,7 @@ namespace suite.tests.craftsMgt.RecordLayer
             table.Insert();
             try
             {
-                Func<string, string, bool> open = (u, p) => new ClassicDatabase().Open(new Config { sqlConnectString = Db.ConnectString, userName = u, password = p });
+                Func<string, string, bool> open = (u, p) => new ClassicDatabase().Open(new craftsMgtConfigData { sqlConnectString = Db.ConnectString, userName = u, password = p });
                 Assert.True(open(user.ToLowerInvariant(), "geheim"));
                 Assert.False(open(user, "Geheim"));
                 Assert.False(open(user + "X", "geheim"));
@@ -209,8 +210,7 @@ namespace suite.tests.craftsMgt.RecordLayer
         public void Mengeneinheiten_AssignCreatesAUnitAndTheLookUpsFindIt()
         {
             string name = Db.Prefix();
-            var units = Db.Open().Mengeneinheiten();
-            units.InitCache(false);
+            var units = Db.Units(Db.Open());
             int nr = units.Assign(name, -1);
             try
             {

@@ -425,8 +425,7 @@ namespace suite.tests.craftsMgt.Services
         public void UnitsDialog_AssignsChosenUnit()
         {
             ClassicDatabase db = Db.Open();
-            CMengeneinheiten units = db.Mengeneinheiten();
-            units.InitCache(false);
+            CMengeneinheiten units = Db.Units(db);
             var baseUnit = units.BaseUnits.First(kv => kv.Key >= 1 && kv.Key <= 11 && kv.Value != "");
             string unknown = Db.Prefix();
             AnswerDialog(frm => ((Button)Find(frm, "btnUnit" + baseUnit.Key.ToString("00"))).PerformClick());

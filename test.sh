@@ -4,7 +4,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build craftsSuite.slnx -c Debug -nologo -v:q -clp:NoSummary
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 log=$(mktemp)
 set +e
 xvfb-run -a mono "$runner" tests/bin/Debug/net48/suite.tests.dll -noshadow -parallel none "$@" 2>&1 | tee "$log"

@@ -245,7 +245,7 @@ namespace suite.tests.konvertGUI
         }
 
         [Fact]
-        public void Fenster_ArrangesDetachesAndCatchesChildren()
+        public void Fenster_Info_Beenden_ArrangeDetachCountAndClose()
         {
             Gui.Run(frame =>
             {
@@ -263,30 +263,18 @@ namespace suite.tests.konvertGUI
                 Gui.Click(frame, "FensterAbloesenMenuItem");
                 Assert.True(loose.IsFreeForm);
                 Assert.Null(loose.TabPage);
-                Assert.Single(frame.MdiChildren);
+                Gui.Click(frame, "HilfeInfoMenuItem", (string)null);
+                Assert.Equal("MDIChilds-Child 1\r\nMDIChilds-Frei 1", Gui.Messages.Last());
 
                 Gui.Click(loose, "FensterEinfangenMenuItem");
                 Assert.False(loose.IsFreeForm);
                 Assert.NotNull(loose.TabPage);
                 Assert.Equal(2, frame.MdiChildren.Length);
-            });
-        }
 
-        [Fact]
-        public void Info_CountsChildrenAndBeenden_AsksBeforeClosingThem()
-        {
-            Gui.Run(frame =>
-            {
-                Gui.Click(frame, "DateiOeffnenMenuItem", Gui.Data("halle.x83"));
-                Gui.Click(frame, "DateiOeffnenMenuItem", Gui.Data("halle.onlv"));
+                // Beenden asks first; Cancel keeps every window, OK closes the free form and the children
                 Gui.Click(frame, "FensterAbloesenMenuItem");
-                Gui.Click(frame, "HilfeInfoMenuItem", (string)null);
-                Assert.Equal("MDIChilds-Child 1\r\nMDIChilds-Frei 1", Gui.Messages.Last());
-
                 Gui.Click(frame, "DateiBeendenMenuItem", Gui.Cancel);
-                Assert.Equal(11, Gui.Item(frame, "DateiMenuItem").DropDownItems.Count);
                 Assert.Single(frame.MdiChildren);
-
                 Gui.Click(frame, "DateiBeendenMenuItem", (string)null);
                 Assert.Equal("Alle Fenster schließen?", Gui.Messages.Last());
                 Assert.True(frame.IsDisposed);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using craftsMgt;
 using craftsMgt.CsvObjects;
 using craftsMgt.Database;
@@ -255,6 +256,39 @@ namespace suite.tests.craftsMgt.RecordLayer
                     fileRef.Delete();
                 }
                 env.Close();
+            }
+        }
+
+        /// <summary>Each typed table of ClassicDatabase opens from its structure file and finds a new row again by its first key.</summary>
+        [Fact]
+        public void EveryTableAccessor_OpensItsTable_AndFindsAnInsertedRowByItsFirstKey()
+        {
+            var db = Db.Open();
+            var accessors = typeof(ClassicDatabase).GetMethods(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly)
+                .Where(m => m.GetParameters().Length == 0 && typeof(IsaRecord).IsAssignableFrom(m.ReturnType)).ToList();
+            Assert.Equal(151, accessors.Count);
+            foreach (var accessor in accessors)
+            {
+                var rec = (IsaRecord)accessor.Invoke(db, null);
+                Assert.True(rec != null, accessor.Name);
+                rec.CurrentKey = 0;
+                int k = rec.FieldIndex(rec.GetKeyExpression(0).Split(',')[0]);
+                string key;
+                object value;
+                switch ((char)rec.FieldType(k))
+                {
+                    case 'N': value = new Random().Next(1, 99999); key = value.ToString().PadLeft(rec.FieldLen(k)); break;
+                    case 'D': value = "24.12.2024"; key = "2024-12-24"; break;
+                    default: key = Db.Prefix(); key = key.Substring(0, Math.Min(key.Length, rec.FieldLen(k))); value = key; break;
+                }
+                rec.SetI(k, ref value);
+                rec.Insert();
+                int id = rec.Recno;
+                Assert.True(id > 0, accessor.Name);
+                Assert.True(rec.FindFirst(key, key.Length), accessor.Name);
+                while (rec.Recno != id && rec.Recno != 0 && Equals(rec.GetI(k), value)) rec.GoNext();
+                Assert.True(id == rec.Recno, accessor.Name);
+                rec.Delete();
             }
         }
     }

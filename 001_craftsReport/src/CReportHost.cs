@@ -39,11 +39,16 @@ namespace craftsReport
 
         /// <summary>
         /// Führt den Bericht bsReport aus; vorbelegte Variablen (Typ c) liegen in der äußersten Ebene.
-        /// Der Druckjob wird erst mit der ersten Zeile angelegt.
+        /// Der Druckjob wird erst mit der ersten Zeile angelegt; ein unbekannter Bericht wird gemeldet und gibt false.
         /// </summary>
         public bool Run(string bsReport, string bsPrtFile, IDictionary<string, string> presets)
         {
-            Type type = Type.GetType(m_Modules[bsReport.ToLowerInvariant()] + ", craftsReport.modules", true);
+            if (!m_Modules.TryGetValue(bsReport.ToLowerInvariant(), out string bsModule))
+            {
+                Confirm("Der Bericht " + bsReport + " ist unbekannt.");
+                return false;
+            }
+            Type type = Type.GetType(bsModule + ", craftsReport.modules", true);
             IReportModule module = (IReportModule)Activator.CreateInstance(type);
             module.HostObject = this;
 

@@ -50,7 +50,7 @@ namespace craftsMgt
         }
 
         /// <summary>
-        /// An error gives an empty result; with enableMessages it is shown.
+        /// An error gives null; with enableMessages it is shown.
         /// </summary>
         public IcraftsMgtSQLResult Execute(string bsStatement, bool enableMessages)
         {
@@ -84,6 +84,7 @@ namespace craftsMgt
                 {
                     craftsMgtTools.Confirm("", craftsMgtTools.GetMessageFromException(e));
                 }
+                return null;
             }
             return new craftsMgtSQLResult(doc);
         }

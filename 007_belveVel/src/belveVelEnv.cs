@@ -42,8 +42,9 @@ namespace belveVel
         }
 
         /// <summary>
-        /// The extension chooses the format: .pdf or .xps; any other name gives null, as does a file
-        /// that can't be created.
+        /// The extension chooses the format: .pdf or .xps; any other name gives null, as does an .xps
+        /// file that can't be created. A .pdf is written only by CommitAndClose, which gives false
+        /// for a file that can't be created.
         /// </summary>
         public IbelveVel_Document CreateDocument(string bsFileName)
         {

@@ -152,6 +152,7 @@ namespace craftsMgt.example
             env.Connect(db.sqlConnectString);
             var fileRef = db.FileRef();
             string stamp = fileRef.FromFile(env, Path.GetFullPath(file));
+            if (stamp == null) { Console.WriteLine("FromFile gave no stamp: " + file); return 1; }
             Console.WriteLine("FromFile: stamp " + stamp + ", BlobId " + fileRef.m_BlobId);
             // a copy from the blob: the original isn't where the record says
             fileRef.CurrentKey = 1;
@@ -190,6 +191,7 @@ namespace craftsMgt.example
             var reader = new SqlCsvReader();
             if (!reader.Connect(ConnectString)) { Console.WriteLine(reader.ErrorMessage); return 1; }
             string text = reader.ExecuteSql(select);
+            if (reader.Error) { Console.WriteLine(reader.ErrorMessage); return 1; }
             reader.Close();
             Console.Write(text);
             var rows = new craftsMgt.Database.CMengeneinheiten_Csv();

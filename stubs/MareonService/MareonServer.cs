@@ -446,11 +446,14 @@ namespace MareonStub
         // ---- attachments ----
 
         /// <summary>
-        /// The order or invoice that a request's id element names.
+        /// The order or invoice that a request's id element names; an empty invoice id (an upload
+        /// that belongs to no invoice) gives an order without id, that keeps such attachments.
         /// </summary>
         XElement Target(XElement rq)
         {
             XElement inv = rq.Element(ns + "invoiceMareonId");
+            if (inv != null && inv.Value == "")
+                return new XElement(ns + "order", new XElement(ns + "orderMareonId", ""));
             return inv != null ? InvoiceOf(rq, inv.Value) : OrderOf(rq);
         }
 

@@ -166,13 +166,14 @@ namespace TldbsStandIn
 					case 7: // SetFileCodepage
 						file.Codepage = value;
 						return Changed(fileNo, "code page " + value);
-					case 4: // StartBuild: the build reads the file; it fails when the file can't be read
+					case 4: // StartBuild: the build reads the file; it fails (0) when the file can't be read
 						if (file.State == "buildmode")
 						{
 							return 0;
 						}
 						file.State = Build(file.Path) ? "built" : "failed";
-						return Changed(fileNo, "build " + file.State);
+						Changed(fileNo, "build " + file.State);
+						return file.State == "built" ? 1 : 0;
 					case 8: // BuildModeStart
 						if (file.State == "buildmode")
 						{

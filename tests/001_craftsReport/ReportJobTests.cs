@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using belveVel;
 using craftsMgt;
+using craftsMgt.Database;
 using craftsReport;
 using PdfSharp.Pdf.IO;
 using Xunit;
@@ -82,6 +83,27 @@ namespace suite.tests.report
                 string bsPrt = Temp("rbvb01.prt");
                 Assert.True(new CReportHost(m_Data.Db).Run("rbvb01", bsPrt, new Dictionary<string, string>()));
                 Assert.False(File.Exists(bsPrt));
+            }
+            finally
+            {
+                craftsMgtTools.GUI_enabled = bGui;
+            }
+        }
+
+        [Fact]
+        public void JournalWhoseQueryFailsAndUnknownReportAnswerFalseWithoutOutput()
+        {
+            bool bGui = craftsMgtTools.GUI_enabled;
+            craftsMgtTools.GUI_enabled = false;     // no dialog for the message
+            try
+            {
+                // without dbo in the search path the journal's query finds no ut_Belege; the record layer names dbo itself
+                var db = new ClassicDatabase();
+                Assert.True(db.Open(m_Data.Db.sqlConnectString.TrimEnd(';') + ";ConnSettings=SET search_path TO public;"));
+                string bsPrt = Temp("rbvjou.prt");
+                Assert.False(new CReportHost(db).Run("rbvjou", bsPrt, new Dictionary<string, string> { { "VonDatum", "01.01.1987" } }));
+                Assert.False(File.Exists(bsPrt));
+                Assert.False(new CReportHost(m_Data.Db).Run("rbvb99", bsPrt, new Dictionary<string, string>()));
             }
             finally
             {

@@ -38,6 +38,7 @@ namespace suite.tests.belveVel
                 "BITMAP 14;6;19;9;logo.png\r\nData:GDI-Text\r\nText:x=20;y=100;cx=170;cy=8;R=0;G=0;B=200;Font=Arial,12,B;Style=1\r\n" +
                 "Line:x=20;y=120;cx=170;cy=0;R=255;G=0;B=0\r\nRect:x=20;y=130;cx=80;cy=30;R=0;G=128;B=0\r\n" +
                 "Fill:x=110;y=130;cx=80;cy=30;R=255;G=230;B=180\r\nData:" + Path.Combine(m_Dir, "logo.png") + "\r\nPict:x=20;y=170;cx=80;cy=40\r\n" +
+                "Data:logo.png\r\nPict:x=110;y=170;cx=80;cy=40\r\n" +
                 "ENDPAGE\r\nSTARTPAGE\r\nLTEXT 2;2;17;0,5;Seite 2\r\nENDPAGE\r\nQUERFORMAT\r\nSTARTPAGE\r\nCTEXT 0;2;29,7;1;quer\r\nENDPAGE\r\n");
             string pdf = Path.Combine(m_Dir, "job.pdf");
 
@@ -53,8 +54,8 @@ namespace suite.tests.belveVel
                 Assert.Contains("DEMOVERSION", content);
             // the file is ANSI: the umlauts arrive whole
             Assert.Contains("(Größenweg Ä) Tj", contents[0]);
-            // the image of BITMAP and Pict
-            Assert.Contains(" Do", contents[0]);
+            // the images of BITMAP and of Pict, absolute and relative to SOURCEFOLDER
+            Assert.Equal(3, contents[0].Split(new[] { " Do" }, StringSplitOptions.None).Length - 1);
         }
 
         [Fact]

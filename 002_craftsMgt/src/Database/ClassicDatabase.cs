@@ -330,7 +330,7 @@ namespace craftsMgt.Database
 			if (sql.Connect(null))
 			{
 				var sqlResult = sql.Execute(strSQLCommand, enableMessages);
-				int cnt = sqlResult.getRecordCount();
+				int cnt = sqlResult == null ? 0 : sqlResult.getRecordCount();
 				if (cnt > 0)
 				{
 					ret = new Dictionary<string, int>();

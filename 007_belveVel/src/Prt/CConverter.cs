@@ -323,12 +323,11 @@ namespace belveVel.Prt
             string bsPath = m_GdiData;
             if (!string.IsNullOrEmpty(bsPath))
             {
-                // The existence check uses the path as given, before it is resolved against the
-                // source folder.
+                // A relative path is resolved against the source folder before the existence check.
+                if (Path.GetFullPath(bsPath) != bsPath)
+                    bsPath = Path.GetFullPath(m_SourceFolder + bsPath);
                 if (File.Exists(bsPath))
                 {
-                    if (Path.GetFullPath(bsPath) != bsPath)
-                        bsPath = Path.GetFullPath(m_SourceFolder + bsPath);
                     // Style values other than 1 and 2, including missing ones, draw top-left.
                     switch (lpTokens.GetInt("Style")) // not implemented for bitmap
                     {

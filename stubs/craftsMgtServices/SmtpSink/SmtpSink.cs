@@ -46,14 +46,18 @@ namespace craftsMgtServices
                 StreamWriter w = new StreamWriter(ns, Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" };
                 w.WriteLine("220 127.0.0.1 SMTP stand-in");
                 string line;
+                bool rcpt = false;
                 while ((line = r.ReadLine()) != null)
                 {
                     string cmd = line.ToUpperInvariant();
                     if (cmd.StartsWith("EHLO")) { w.WriteLine("250-127.0.0.1"); w.WriteLine("250 AUTH LOGIN PLAIN"); }
                     else if (cmd.StartsWith("AUTH LOGIN")) { w.WriteLine("334 VXNlcm5hbWU6"); r.ReadLine(); w.WriteLine("334 UGFzc3dvcmQ6"); r.ReadLine(); w.WriteLine("235 ok"); }
                     else if (cmd.StartsWith("AUTH")) { w.WriteLine("235 ok"); }
+                    else if (cmd.StartsWith("RCPT TO")) { rcpt = true; w.WriteLine("250 ok"); }
+                    else if (cmd.StartsWith("DATA") && !rcpt) { w.WriteLine("503 no valid recipients"); }
                     else if (cmd.StartsWith("DATA"))
                     {
+                        rcpt = false;
                         w.WriteLine("354 end with <CRLF>.<CRLF>");
                         StringBuilder mail = new StringBuilder();
                         while ((line = r.ReadLine()) != null && line != ".")

@@ -184,9 +184,10 @@ namespace craftsMgt.CsvObjects
         public bool setNewValues(string bsText, int nLineFeeds = 1, bool bSoftBreak = false)
         {
             bool bIsModified = false;
-            // The stored data is compared with the encoded text, so an unchanged line does not set
-            // IsModified. bsText must not be null, because its Length is read below.
-            if (m_Lines.m_Daten != craftsMgtTools.csvEncode(bsText)
+            // The stored data is read back decoded and compared with the text as given, so an
+            // unchanged line does not set IsModified. bsText must not be null, because its Length
+            // is read below.
+            if (m_Lines.m_Daten != bsText
                 || m_Lines.m_LineFeeds != nLineFeeds
                 || m_Lines.m_SoftBreak != bSoftBreak)
             {
@@ -249,8 +250,9 @@ namespace craftsMgt.CsvObjects
 
         public void setAbschlussToCurrentLine()
         {
-            // Drops every row after the current one. It does not set IsModified.
+            // Drops every row after the current one and sets IsModified.
             m_Lines.setRowCount(m_CurrentLine + 1);
+            this.IsModified = true;
         }
     } // endOf class BelegText
 } //endOf namespace

@@ -186,7 +186,7 @@ namespace craftsMgt.Database
                 int i = baseName.LastIndexOf('.');
                 // Only the text after the last dot is kept, lowercased. "Plan.V2.PDF" gives "pdf".
                 // A name without a dot gives "".
-                if (i >= 0) { extName = baseName.Substring(i + 1).ToLowerInvariant(); }
+                if (i >= 0) { extName = baseName.Substring(i + 1).ToLowerInvariant(); baseName = baseName.Substring(0, i); }
 
                 // Setze den Dateireferenz-Satz auf Vorgabe - in jedem Fall ist ein
                 // DefVersion=true-Satz vorhanden, da es ja keinen Stamp-Fund gab

@@ -103,7 +103,7 @@ namespace craftsMgt.Database
 		#endregion
 		/// <summary>
 		/// Getters cast the stored object straight to int, so a field holding another type (for
-		/// instance the empty string written by Init) makes the cast throw.
+		/// instance a string) makes the cast throw.
 		/// </summary>
 		public int m_MenuId
 		{

@@ -93,7 +93,7 @@ namespace craftsMgt.Database
         public object o_Code { set { _SetI(1, value); } }
         public String x_Code { get { return (string)_xGetI(1); } set { _xSetI(1, value); } }
         /// <summary>
-        /// Read with a cast to int; a field that holds a string, for example after Init, throws on
+        /// Read with a cast to int; a field that holds a string throws on
         /// reading.
         /// </summary>
         public int m_LfdNr { get { return (int)_GetI(2); } set { _SetI(2, (object) value);} }

@@ -95,18 +95,27 @@ namespace craftsMgt
             }
             try
             {                
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                m_ContentType = response.ContentType;
-                Encoding enc = Encoding.UTF8;
-                StreamReader sr = new StreamReader(response.GetResponseStream(), enc);
-                string respStr = sr.ReadToEnd();
-                response.Close();
-                sr.Close();
-                m_Success = true;
-                return respStr;
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                {
+                    m_ContentType = response.ContentType;
+                    Encoding enc = Encoding.UTF8;
+                    using (StreamReader sr = new StreamReader(response.GetResponseStream(), enc))
+                    {
+                        string respStr = sr.ReadToEnd();
+                        response.Close();
+                        sr.Close();
+                        m_Success = true;
+                        return respStr;
+                    }
+                }
             }
             catch (Exception ex)
             {
+                WebException wex = ex as WebException;
+                if (wex != null && wex.Response != null)
+                {
+                    wex.Response.Close();
+                }
                 m_LastMessage = craftsMgtTools.GetMessageFromException(ex);
                 return "" ;
             }

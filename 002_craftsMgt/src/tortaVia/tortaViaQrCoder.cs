@@ -77,9 +77,9 @@ namespace tortaVia
         private Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)
         {
             String[] items = args.Name.Split(',');
-            // Matches only the exact name and version. A bare name with no version part makes
-            // items[1] throw.
-            if (items[0].Trim().ToLowerInvariant() == "qrcoder" && 
+            // Matches only the exact name and version. A bare name with no version part is
+            // not matched.
+            if (items.Length > 1 && items[0].Trim().ToLowerInvariant() == "qrcoder" && 
                 items[1].Trim().ToLowerInvariant() == "version=1.7.0.0")
             {
                 return m_QRAssemby;

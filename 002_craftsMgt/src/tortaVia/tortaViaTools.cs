@@ -115,7 +115,8 @@ namespace craftsMgt {
   /// same text at nDec places.
   /// </summary>
   public static int DoubleCompare( double d1, double d2, int nDec) {
-   return StringCompare( DoubleToString( d1, 14, nDec), DoubleToString( d2, 14, nDec));
+   if (StringCompare( DoubleToString( d1, 14, nDec), DoubleToString( d2, 14, nDec)) == 0) { return 0; }
+   return (d1 < d2) ? -1 : 1;
   }
 
   public static string DateToString( DateTime d, bool bOdbc=false) {
@@ -639,7 +640,7 @@ namespace craftsMgt {
 
    // Parents are created first and each gets the same access rules. A directory that already
    // exists keeps its rights.
-   if (!CreateDirWithAccess( lpName.Substring(0,i), GrantAccess)) { return false; } // Verzeichnisbaum rekursiv anlegen
+   if (lpName.Substring(0,i).IndexOf('\\') >= 0 && !CreateDirWithAccess( lpName.Substring(0,i), GrantAccess)) { return false; } // Verzeichnisbaum rekursiv anlegen
 
    try {
     Directory.CreateDirectory(lpName);  // Das Verzeichnis anlegen.
@@ -647,6 +648,7 @@ namespace craftsMgt {
    catch( Exception) { return false; }
 
    if (GrantAccess!=null && GrantAccess.Length>0) {
+    var dirSecurity = new System.Security.AccessControl.DirectorySecurity();
     foreach( var sid in GrantAccess) {
      try {
       var dAcc = new System.Security.AccessControl.FileSystemAccessRule( sid,
@@ -655,7 +657,6 @@ namespace craftsMgt {
                                                                                       System.Security.AccessControl.PropagationFlags.None,
                                                                                       System.Security.AccessControl.AccessControlType.Allow);
 
-      var dirSecurity = new System.Security.AccessControl.DirectorySecurity();
       dirSecurity.AddAccessRule(dAcc);
 
       Directory.SetAccessControl(lpName, dirSecurity);

@@ -83,7 +83,7 @@
                 // The first three characters of RES4NG2 decide the VAT mode: "13B" means the
                 // net/13b layout and labels the amount "Netto", anything else "Brutto".
                 HostObject.Set("m13Btmp", "$[recKOPF1.RES4NG2]", true);
-                HostObject.Set("m13B", "$[m13Btmp>3]", true);
+                HostObject.Set("m13B", "$[m13Btmp<3]", true);
                 if (HostObject.CompareString("m13B", "=", HostObject.EvalString("13B")))
                 {
                     HostObject.Set("mAnm1", "Netto", true);

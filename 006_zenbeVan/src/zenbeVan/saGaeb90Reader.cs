@@ -777,7 +777,7 @@ namespace zenbeVan
             }
             if (bInsertIfNotFound)
             {
-                return InsertTitlePlane(CalcEbeneAusGaeb90OZ(szOZ), m_LosOZ + szOZ);
+                return InsertTitlePlane(CalcEbeneAusGaeb90OZ(GetField(3, 11)), szOZ);
             }
             return false;
         }
@@ -1083,7 +1083,7 @@ namespace zenbeVan
             int nLenghtOZ = bsOZ.Length;
             int nLenghtSum = 0;
 
-            while (nLauf <= m_Gliederung.Count)
+            while (nLauf < m_Gliederung.Count)
             {
                 nLenghtSum += m_Gliederung[nLauf++].m_Laenge;
                 if( nLenghtOZ <= nLenghtSum )

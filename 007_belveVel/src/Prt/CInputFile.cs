@@ -51,7 +51,7 @@ namespace belveVel.Prt
         {
             get
             {
-                if (m_Reader == null) return 0;
+                if (m_Reader == null || m_Reader.BaseStream.Length == 0) return 0;
                 // Position is the underlying stream's buffered position, so it can run ahead of
                 // the lines actually returned.
                 return (int)(m_Reader.BaseStream.Position * 100L / m_Reader.BaseStream.Length);

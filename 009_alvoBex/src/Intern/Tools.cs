@@ -352,9 +352,10 @@ namespace alvoBex.Intern
         /// </summary>
         public static int DoubleCompare(double d1, double d2, int nDec)
         {
-            // Compares right-aligned 14-wide rounded text character by character; works because
-            // widths match and the sign sits just before the digits.
-            return StringCompare(DoubleToString(d1, 14, nDec, false), DoubleToString(d2, 14, nDec, false));
+            // Rounds both values via their nDec text form, then compares them numerically.
+            double r1 = StringToDouble(DoubleToString(d1, 0, nDec, false));
+            double r2 = StringToDouble(DoubleToString(d2, 0, nDec, false));
+            return r1.CompareTo(r2);
         }
 
         public static int StringCompare(string s1, string s2)

@@ -593,6 +593,11 @@ namespace alvoBex.Ubl
             this.Properties.TaxTotalAmount = ImportDefinition.GetDouble(Root, "#TaxTotalAmount");
             this.Properties.GrandTotalAmount = ImportDefinition.GetDouble(Root, "#GrandTotalAmount");
 
+            InvoiceProperties defaultTerms = new InvoiceProperties();
+            this.Properties.DueDate = defaultTerms.DueDate;
+            this.Properties.PmntDiscDate = defaultTerms.PmntDiscDate;
+            this.Properties.PmntDiscBase = defaultTerms.PmntDiscBase;
+            this.Properties.PmntDiscPercent = defaultTerms.PmntDiscPercent;
             Xml.XmlDomHelper[] PaymentTerms = ImportDefinition.ListElements(Root, "#_PaymentTerms");
             if (PaymentTerms != null)
             {

@@ -159,6 +159,7 @@ namespace craftsMgt.CsvObjects
         public void setAbschlussToCurrentLine()
         {
             m_Lines.setRowCount(m_CurrentLine + 1);
+            IsModified = true;
         }
     }
 }

@@ -65,7 +65,7 @@ namespace suite.tests.report
             }
         }
 
-        private static void Put(ClassicDatabase db, string table, int key, string keyValue, string fields)
+        internal static void Put(ClassicDatabase db, string table, int key, string keyValue, string fields)
         {
             IsaRecord rec = db.CreateRecord(table);
             rec.CurrentKey = key;

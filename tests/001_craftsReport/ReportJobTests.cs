@@ -71,6 +71,16 @@ namespace suite.tests.report
             Assert.Equal(new[] { "5.600,00", "1.064,00", "6.664,00" }, After(texts, "Offener Betrag"));
             Assert.Equal(new[] { "-119,00" }, After(texts, "Zu- und Abschläge nach Steuer (darin MwSt -19,00)", 1));
             Assert.Equal(new[] { "6.545,00" }, After(texts, "Zu zahlender Betrag (Brutto)", 1));
+            // the first three characters of RES4NG2 choose the 13b layout
+            ReportDb.Put(m_Data.Db, "BELEGVERZEICHNIS", 0, "T11RB001 400000001", "RES4NG2=13B1");
+            try
+            {
+                Assert.Contains("Zu zahlender Betrag (Netto)", Texts(Run("rbvb01", "FltKey=T11RB001 400000001")));
+            }
+            finally
+            {
+                ReportDb.Put(m_Data.Db, "BELEGVERZEICHNIS", 0, "T11RB001 400000001", "RES4NG2=");
+            }
         }
 
         [Fact]

@@ -50,6 +50,20 @@ namespace suite.tests.zenbeVan
             Assert.Equal("0101", title2.GetValue("OZ"));
             Assert.Equal("01010010", title2.GetElementByName("Position", false).GetValue("OZ"));
 
+            // with lots (X in column 74) a bid's subtotal of a position that has no open title is put under the lot
+            IsaLVLoader lots = LoadChangedGaeb90(l =>
+            {
+                var list = new System.Collections.Generic.List<string>(l);
+                list[0] = l[0].Substring(0, 10) + "84" + l[0].Substring(12, 61) + "X" + l[0].Substring(74);
+                list.Insert(5, "1001Los Eins".PadRight(74) + "000005");
+                list.Insert(list.FindIndex(x => x.StartsWith("2101010020")), "3201010010 0000000010000".PadRight(74) + "000010");
+                return list.ToArray();
+            });
+            Assert.True(lots.GetSuccess());
+            IsaGaeb2kStructure lot = lots.GetLVReader().KonvertToGaeb2k().GetGAEB()
+                .GetElementByName("Vergabe", false).GetElementByName("LV", false).GetElementByName("LVBereich", false);
+            Assert.Equal("01", lot.GetValue("OZ"));
+
             IsaLVLoader refused = LoadChangedGaeb90(l => { l[0] = l[0].Replace("1122PPPPI", "1122IIIII"); return l; });
             Assert.False(refused.GetSuccess());
             Assert.Contains("Die OZ Maske '1122IIIII' ist nicht gültig.", refused.GetMessages());

@@ -242,6 +242,8 @@ namespace suite.tests.craftsMgt.RecordLayer
             string stamp = fileRef.FromFile(env, file);
             try
             {
+                // the unchanged original on this computer is given back itself
+                Assert.Equal(file, fileRef.ToFile(env, stamp));
                 File.Delete(file);
                 string back = fileRef.ToFile(env, stamp);
                 Assert.NotNull(back);
@@ -256,6 +258,20 @@ namespace suite.tests.craftsMgt.RecordLayer
                     fileRef.Delete();
                 }
                 env.Close();
+            }
+            // the copies' folder may also be named relative to the working folder
+            string bsOld = Environment.CurrentDirectory;
+            string bsDir = Db.Prefix();
+            try
+            {
+                Environment.CurrentDirectory = Path.GetTempPath();
+                Assert.True(craftsMgtTools.CreateDirEx(bsDir));
+                Assert.True(Directory.Exists(bsDir));
+                Directory.Delete(bsDir);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = bsOld;
             }
         }
 

@@ -7,7 +7,7 @@ using saRecordLib;
 namespace craftsMgt.example
 {
     /// <summary>
-    /// The record layer's jobs (issue 9), played as a COM client would: ClassicDatabase on the
+    /// The record layer's jobs, played as a COM client would: ClassicDatabase on the
     /// database that CRAFTS_ODBC names.
     /// </summary>
     internal static class Records

@@ -29,7 +29,7 @@ internal static unsafe class Module1
 	/// <summary>
 	/// Constructor: room for MaxMatchCount entries, all 0, and no match yet.
 	/// </summary>
-	public static TldbsMatchlist* hs(TldbsMatchlist* list, int MaxMatchCount)
+	public static TldbsMatchlist* Construct(TldbsMatchlist* list, int MaxMatchCount)
 	{
 		Matchlist* m = (Matchlist*)list;
 		m->m_pEntries = (int*)@new((ulong)MaxMatchCount * sizeof(int));
@@ -54,7 +54,7 @@ internal static unsafe class Module1
 	/// <summary>
 	/// The count of matches.
 	/// </summary>
-	public static int hu(TldbsMatchlist* list)
+	public static int GetMatchCount(TldbsMatchlist* list)
 	{
 		return ((Matchlist*)list)->m_nCount;
 	}
@@ -62,7 +62,7 @@ internal static unsafe class Module1
 	/// <summary>
 	/// The entry at nIndex; -1 outside the list's room of entries.
 	/// </summary>
-	public static int hv(TldbsMatchlist* list, int nIndex)
+	public static int GetMatch(TldbsMatchlist* list, int nIndex)
 	{
 		Matchlist* m = (Matchlist*)list;
 		if (nIndex < 0 || nIndex >= m->m_nMax)

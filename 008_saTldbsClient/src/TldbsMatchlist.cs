@@ -4,7 +4,7 @@ using Microsoft.VisualC;
 
 /// <summary>
 /// Keep at 16 bytes: both constructors allocate exactly 0x10 bytes for this before passing it to
-/// hs.
+/// Construct.
 /// </summary>
 [MiscellaneousBits(64)]
 [DebugInfoInPDB]

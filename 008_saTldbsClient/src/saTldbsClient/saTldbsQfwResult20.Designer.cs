@@ -37,7 +37,7 @@ namespace saTldbsClient
 			{
 				if (ptr != null)
 				{
-					result = global::Module1.hs(ptr, MaxMatchCount);
+					result = global::Module1.Construct(ptr, MaxMatchCount);
 					flag = true;
 				}
 				else
@@ -66,7 +66,7 @@ namespace saTldbsClient
 			{
 				if (ptr != null)
 				{
-					result = global::Module1.hs(ptr, 300);
+					result = global::Module1.Construct(ptr, 300);
 					flag = true;
 				}
 				else
@@ -88,12 +88,12 @@ namespace saTldbsClient
 
 		public unsafe int QfwGetMatchCount()
 		{
-			return global::Module1.hu(m_MatchList);
+			return global::Module1.GetMatchCount(m_MatchList);
 		}
 
 		public unsafe int QfwGetMatch(int nIndex)
 		{
-			return global::Module1.hv(m_MatchList, nIndex);
+			return global::Module1.GetMatch(m_MatchList, nIndex);
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -100,7 +100,7 @@ namespace saTldbsClient
 		{
 			if (disposing)
 			{
-				ip();
+				FreeMatchList();
 			}
 		}
 

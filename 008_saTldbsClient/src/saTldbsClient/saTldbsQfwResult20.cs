@@ -5,7 +5,7 @@ namespace saTldbsClient
 		/// <summary>
 		/// Destroys and frees the match list; a second call finds it gone and does nothing.
 		/// </summary>
-		private unsafe void ip()
+		private unsafe void FreeMatchList()
 		{
 			if (m_MatchList != null)
 			{

@@ -30,7 +30,7 @@ namespace saTldbsClient
 				}
 				MaxMatchCount = num;
 			}
-			TldbsMatchlist* ptr = (TldbsMatchlist*)(void*)global::Module1.@new(0x10uL);
+			TldbsMatchlist* ptr = (TldbsMatchlist*)global::Module1.@new(0x10uL);
 			bool flag = false;
 			TldbsMatchlist* result;
 			try
@@ -50,16 +50,16 @@ namespace saTldbsClient
 			{
 				if (!flag)
 				{
-					global::Module1.delete((void*)ptr);
+					global::Module1.delete(ptr);
 				}
 			}
 			m_MatchList = result;
-			m_lpConnect = (TldbsConnect2014*)null;
+			m_lpConnect = null;
 		}
 
 		public unsafe saTldbsQfwResult20()
 		{
-			TldbsMatchlist* ptr = (TldbsMatchlist*)(void*)global::Module1.@new(0x10uL);
+			TldbsMatchlist* ptr = (TldbsMatchlist*)global::Module1.@new(0x10uL);
 			bool flag = false;
 			TldbsMatchlist* result;
 			try
@@ -79,11 +79,11 @@ namespace saTldbsClient
 			{
 				if (!flag)
 				{
-					global::Module1.delete((void*)ptr);
+					global::Module1.delete(ptr);
 				}
 			}
 			m_MatchList = result;
-			m_lpConnect = (TldbsConnect2014*)null;
+			m_lpConnect = null;
 		}
 
 		public unsafe int QfwGetMatchCount()
@@ -107,7 +107,7 @@ namespace saTldbsClient
 		public void Dispose()
 		{
 			Dispose(true);
-			GC.SuppressFinalize((object)this);
+			GC.SuppressFinalize(this);
 		}
 	}
 }

@@ -17,18 +17,9 @@ namespace saTldbsClient
 			{
 				MaxMatchCount = 100;
 			}
-			else
+			else if (MaxMatchCount > 2000)
 			{
-				int num;
-				if (MaxMatchCount > 2000)
-				{
-					num = 2000;
-				}
-				else
-				{
-					num = MaxMatchCount;
-				}
-				MaxMatchCount = num;
+				MaxMatchCount = 2000;
 			}
 			TldbsMatchlist* ptr = (TldbsMatchlist*)global::Module1.@new(0x10uL);
 			bool flag = false;

@@ -42,7 +42,7 @@ namespace brimeVan
             // Allows only TLS 1.2 and 1.3 for every connection in the process, because
             // ServicePointManager is process-wide. Creating an instance therefore also changes the
             // protocols used by other HTTP clients in the same host.
-            System.Net.ServicePointManager.SecurityProtocol = (System.Net.SecurityProtocolType)(SecurityProtocolType.Tls13 | SecurityProtocolType.Tls12);
+            System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls13 | SecurityProtocolType.Tls12;
 
             m_Mareon = new com.mareon.soap.MareonService();
 

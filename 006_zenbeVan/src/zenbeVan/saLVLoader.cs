@@ -66,8 +66,7 @@ namespace zenbeVan
 
         public IsaGaeb2kHandler CreateNewGaeb2k()
         {
-            saGaeb2kHandler pNew = new saGaeb2kHandler();
-            return pNew;
+            return new saGaeb2kHandler();
         }
 
         /// <summary>

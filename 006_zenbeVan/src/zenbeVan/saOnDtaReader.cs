@@ -673,14 +673,12 @@ namespace zenbeVan
         }
         private static string _GetText(string cLine)
         {
-            string cRet = StaString.RTrim(cLine.Substring(19, 43));
-            return cRet;
+            return StaString.RTrim(cLine.Substring(19, 43));
         }
         private static string _GetZnr(string cLine)
         {
             //0,1,2,3
-            string cRet = StaString.RTrim(cLine.Substring(15, 3));//016
-            return cRet;
+            return StaString.RTrim(cLine.Substring(15, 3));//016
         }
         private static int Deept4HG()
         {

@@ -1129,14 +1129,14 @@ namespace craftsReport
 
             // The number after the option letter is the length or decimal count. For '!', the
             // second character is a letter, so this value goes unused.
-            int aa = craftsMgtTools.StringToInt(bsOptions.Substring(1));
+            int nOptionValue = craftsMgtTools.StringToInt(bsOptions.Substring(1));
             switch (bsOptions[0])
             {
-                case '<': //LEFT(...., aa)
-                    bsValue = CReportHost.Left(bsValue, aa);
+                case '<': //LEFT(...., nOptionValue)
+                    bsValue = CReportHost.Left(bsValue, nOptionValue);
                     break;
-                case '>': //RIGHT(...., aa)
-                    bsValue = CReportHost.Right(bsValue, aa);
+                case '>': //RIGHT(...., nOptionValue)
+                    bsValue = CReportHost.Right(bsValue, nOptionValue);
                     break;
                 case '!': //借方貸方表示
                     var d = craftsMgtTools.StringToDouble(bsValue);
@@ -1182,7 +1182,7 @@ namespace craftsReport
                     var l = craftsMgtTools.StringToDouble(bsValue);
                     // '#' reformats the value with the given number of decimals. For example, "#1"
                     // turns 2.46 into "2,5".
-                    bsValue = craftsMgtTools.DoubleToString(l, 14, aa, true).TrimStart();
+                    bsValue = craftsMgtTools.DoubleToString(l, 14, nOptionValue, true).TrimStart();
                     break;
             }
 

@@ -555,10 +555,10 @@ namespace craftsReport
         {
             get
             {
-                string[] buchstaben = new string[] { "Montag", "Dienstag", "Mittwoch", "Donnerstag", "Freitag", "Samstag", "Sonntag" };
+                string[] wochentage = new string[] { "Montag", "Dienstag", "Mittwoch", "Donnerstag", "Freitag", "Samstag", "Sonntag" };
                 // The lookup uses NWochentag directly as the array index, so "Montag" is returned
                 // for 0.
-                return buchstaben[NWochentag];
+                return wochentage[NWochentag];
             }
         }
 

@@ -1067,7 +1067,7 @@ namespace craftsReport
                     int i = rec.FieldIndex(bsName.Substring(nPos + 1));
                     if (i > 0)
                     {
-                        return rec.FieldType(i); ;
+                        return rec.FieldType(i);
                     }
                 }
             }

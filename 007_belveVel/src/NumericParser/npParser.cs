@@ -302,21 +302,21 @@ namespace belveVel.NumericParser
             for (int i = 0; i < l; i++)
                 switch (s[i])
                 {
-                    case (char)',':
-                    case (char)'.':
+                    case ',':
+                    case '.':
                         bHasDivider = true;
                         break;
-                    case (char)'0':
-                    case (char)'1':
-                    case (char)'2':
-                    case (char)'3':
-                    case (char)'4':
-                    case (char)'5':
-                    case (char)'6':
-                    case (char)'7':
-                    case (char)'8':
-                    case (char)'9':
-                        nVal = nVal * 10 + (s[i] - (char)'0');
+                    case '0':
+                    case '1':
+                    case '2':
+                    case '3':
+                    case '4':
+                    case '5':
+                    case '6':
+                    case '7':
+                    case '8':
+                    case '9':
+                        nVal = nVal * 10 + (s[i] - '0');
                         if (bHasDivider) nDiv *= 10.0;
                         break;
                 }

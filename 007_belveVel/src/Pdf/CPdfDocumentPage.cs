@@ -189,7 +189,7 @@ namespace belveVel.Pdf
                         nPos++;
                         break;
                     default:
-                        if ((int)strChar[0] < 32)
+                        if (strChar[0] < 32)
                         {
                             //'ignore all Code under 32 except EOL for Output
                             nPos++;

@@ -477,11 +477,10 @@ namespace belveVel.Prt
                 double y = NumericParser.ParseSimple.Evaluate(bsTokens[1]);
                 double cx = NumericParser.ParseSimple.Evaluate(bsTokens[2]);
                 double cy = NumericParser.ParseSimple.Evaluate(bsTokens[3]);
-                string bsName = bsPath;
                 // check  if absolute path is set
-                if (Path.GetFullPath(bsName) != bsName)
-                    bsName = Path.GetFullPath(m_SourceFolder + bsName);
-                m_Page.DrawImage(bsName, x, y, cx, cy, belveVel_DrawPictureMode.TopCenter);
+                if (Path.GetFullPath(bsPath) != bsPath)
+                    bsPath = Path.GetFullPath(m_SourceFolder + bsPath);
+                m_Page.DrawImage(bsPath, x, y, cx, cy, belveVel_DrawPictureMode.TopCenter);
             }
             return true;
         }

@@ -181,8 +181,7 @@ namespace alvoBex.Intern
 
         public static int DateToAbsolutDayNumber(DateTime d)
         {
-            long tpd = TicksPerDay();
-            return (int)(d.Ticks / tpd);
+            return (int)(d.Ticks / TicksPerDay());
         }
 
         /// <summary>
@@ -334,8 +333,7 @@ namespace alvoBex.Intern
             // bsDecimalSep.
             string s = "0.######";
             string sep = NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator;
-            string v = dValParam.ToString(s).Replace(sep, bsDecimalSep);
-            return v;
+            return dValParam.ToString(s).Replace(sep, bsDecimalSep);
         }
 
         /// <summary>

@@ -22,19 +22,19 @@ namespace belveVel.Xps
             // the alias with a null file name and full name.
             FontFileReference fntRef = EnumFontFileReference.EnumFonts(false).FindNearestFontEntry(szAlias);
 
-            __InitAttributesFromFontFileRef__(szAlias, fntRef);
+            InitAttributesFromFontFileRef(szAlias, fntRef);
         }
 
         public XpsFontMapEntry(string szAlias, string FileName)
         {
-            __InitAttributesFromFontFileRef__(szAlias, new FontFileReference(szAlias, FileName));
+            InitAttributesFromFontFileRef(szAlias, new FontFileReference(szAlias, FileName));
         }
 
         /// <summary>
         /// Resets every field first, so an entry built from a null reference keeps Simulations
         /// "None" and a null Uri.
         /// </summary>
-        private void __InitAttributesFromFontFileRef__(string szAlias, FontFileReference fntRef)
+        private void InitAttributesFromFontFileRef(string szAlias, FontFileReference fntRef)
         {
             this.m_Alias = szAlias;
             this.m_Uri = null;

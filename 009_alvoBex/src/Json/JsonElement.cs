@@ -163,7 +163,7 @@ namespace alvoBex.Json
         /// Characters allowed in an unquoted constant: letters, digits, underscore, '.', '-' and
         /// '+', enough for numbers like "-1.5E+3" and the words true, false, null.
         /// </summary>
-        public static bool IsContValueChar(char c)
+        public static bool IsConstValueChar(char c)
         {
             return JsonHelper.IsStrictNameChar(c) ||
                    (c == '.') || (c == '-') || (c == '+');

@@ -290,7 +290,7 @@ namespace alvoBex.Json
             this.WriteLog("ParseConst");
             StringBuilder sb = new StringBuilder();
             char c = this.GetChar();
-            while (JsonHelper.IsContValueChar(c))
+            while (JsonHelper.IsConstValueChar(c))
             {
                 sb.Append(c);
                 c = this.GetChar();

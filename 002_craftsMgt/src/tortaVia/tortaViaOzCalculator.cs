@@ -380,10 +380,10 @@ namespace tortaVia
             int nTitel = GetTitel();
             // Only as many title tokens are written as the record's level allows, and never more
             // than there are title levels.
-            int ntest = (nEbene < nTitel) ? nEbene : nTitel;
-            if (ntest > 0)
+            int nTitelTokens = (nEbene < nTitel) ? nEbene : nTitel;
+            if (nTitelTokens > 0)
             {
-                for (int i = 0; i < ntest; i++)
+                for (int i = 0; i < nTitelTokens; i++)
                 {
                     OzTokenPattern Pattern = m_OzPatterns[i];
                     String a = GetOzToken(bsPosNr, i + 1).Trim();
@@ -791,7 +791,7 @@ namespace tortaVia
 
         private string CalcGaebOzR_Position(IBelPos rPos)
         {
-            string[] s0 = rPos.m_PosNr.Split('.');
+            string[] Oz = rPos.m_PosNr.Split('.');
 
             String b = "";
             int nForToken = rPos.m_Ebene;
@@ -807,7 +807,7 @@ namespace tortaVia
                     OzTokenPattern Pattern = this.m_OzPatterns[i];
                     // A title token is taken only up to one past the record's level; deeper title
                     // places are written as blanks.
-                    String a = ((i < s0.Length) && (i < (nForToken + 1))) ? s0[i].Trim() : "";
+                    String a = ((i < Oz.Length) && (i < (nForToken + 1))) ? Oz[i].Trim() : "";
                     if (a.Length > Pattern.m_len)
                     {
                         a = a.Substring(0, Pattern.m_len);
@@ -830,7 +830,7 @@ namespace tortaVia
             if (nTitel < this.m_OzPatterns.Count)
             {
                 OzTokenPattern Pattern = this.m_OzPatterns[nTitel];
-                String a = (nPos < s0.Length) ? s0[nPos].Trim() : "";
+                String a = (nPos < Oz.Length) ? Oz[nPos].Trim() : "";
                 if (a.Length > Pattern.m_len)
                 {
                     a = a.Substring(0, Pattern.m_len);
@@ -856,7 +856,7 @@ namespace tortaVia
                 if (IsIndexPosition(rPos))
                 {
                     OzTokenPattern Pattern = this.m_OzPatterns[nTitel + 1];
-                    String a = (nPos < s0.Length) ? s0[nPos].Trim() : "";
+                    String a = (nPos < Oz.Length) ? Oz[nPos].Trim() : "";
                     if (a.Length > Pattern.m_len)
                     {
                         a = a.Substring(0, Pattern.m_len);

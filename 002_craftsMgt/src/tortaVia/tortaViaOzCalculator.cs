@@ -55,15 +55,13 @@ namespace tortaVia
             // scheme has at most one lot level.
             if (!m_VorlaufEx.m_Lose)
             {
-                OzAlign nalign = (OzAlign)nAlign;
-
                 m_VorlaufEx.m_Lose = true;
 
                 m_OzPatterns.Add(new OzTokenPattern()
                 {
                     m_len = nLen,
                     m_Numeric = bNumeric,
-                    m_Align = nalign
+                    m_Align = (OzAlign)nAlign
                 });
 
                 // The formula is built before the masks because CalcOzFormel reads GetTitel, which
@@ -81,8 +79,6 @@ namespace tortaVia
 
         public void AddTitel(int nLen, bool bNumeric, int nAlign)
         {
-            OzAlign nalign = (OzAlign)nAlign;
-
             // The first title only sets m_TITEL; each further title raises m_Untertitel. GetTitel
             // adds both back, so three AddTitel calls give 1 + 2 = 3 title levels.
             if (m_Vorlauf.m_TITEL)
@@ -98,7 +94,7 @@ namespace tortaVia
             {
                 m_len = nLen, 
                 m_Numeric = bNumeric,
-                m_Align = nalign
+                m_Align = (OzAlign)nAlign
             });
             
             m_VorlaufEx.m_OzFormel = CalcOzFormel();
@@ -108,13 +104,11 @@ namespace tortaVia
 
         public void AddPosition(int nLen, bool bNumeric, int nAlign)
         {
-            OzAlign nalign = (OzAlign)nAlign;
-
             m_OzPatterns.Add(new OzTokenPattern()
             {
                 m_len = nLen,
                 m_Numeric = bNumeric,
-                m_Align = nalign
+                m_Align = (OzAlign)nAlign
             });
             
             m_VorlaufEx.m_OzFormel = CalcOzFormel();
@@ -124,13 +118,11 @@ namespace tortaVia
 
         public void AddIndex(int nLen, bool bNumeric, int nAlign)
         {
-            OzAlign nalign = (OzAlign)nAlign;
-
             m_OzPatterns.Add(new OzTokenPattern()
             {
                 m_len = nLen,
                 m_Numeric = bNumeric,
-                m_Align = nalign
+                m_Align = (OzAlign)nAlign
             });
             
             m_VorlaufEx.m_OzFormel = CalcOzFormel();
@@ -614,7 +606,7 @@ namespace tortaVia
                 // The length is taken from the digit at this place in the "#" mask, from 1 to 9.
                 // It is widened to the length of the dotted mask part, so "#23" with "01.001"
                 // gives lengths 2 and 3.
-                int nAppLen = (bsOzMaske.Length > i && bsOzMaske[i] >= '1' && bsOzMaske[i] <= '9') ? (int)(bsOzMaske[i] - '0') : 0;
+                int nAppLen = (bsOzMaske.Length > i && bsOzMaske[i] >= '1' && bsOzMaske[i] <= '9') ? bsOzMaske[i] - '0' : 0;
                 if (nAppLen < bs.Length) nAppLen = bs.Length;
 
                 // The level after the position (the index) is added only when it has a length.
@@ -1019,7 +1011,7 @@ namespace tortaVia
 
             c = bsPattern[0];
             // A non-digit length character counts as length 1.
-            m_len = (c >= '0' && c <= '9') ? (int)(c - '0') : 1;
+            m_len = (c >= '0' && c <= '9') ? c - '0' : 1;
 
             // The length is widened to fit the start value. "1NR010" gets length 3.
             if (m_len > 0)

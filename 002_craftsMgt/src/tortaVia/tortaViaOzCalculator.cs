@@ -136,18 +136,12 @@ namespace tortaVia
         /// </summary>
         public int GetTitel()
         {
-            IBelege Kopf;
-            IBelKopfExt KopfEx;
-
-            Kopf = m_Vorlauf;
-            KopfEx = m_VorlaufEx;
-
-            if (Kopf != null && KopfEx != null)
+            if (m_Vorlauf != null && m_VorlaufEx != null)
             {
-                int nResult = KopfEx.m_Untertitel;
+                int nResult = m_VorlaufEx.m_Untertitel;
 
-                if (Kopf.m_TITEL) nResult++;
-                if (KopfEx.m_Lose) nResult++;
+                if (m_Vorlauf.m_TITEL) nResult++;
+                if (m_VorlaufEx.m_Lose) nResult++;
 
                 return nResult;
             }
@@ -167,19 +161,13 @@ namespace tortaVia
 
         public void SetOzMaske(string bsMaske)
         {
-            IBelege Kopf;
-            IBelKopfExt KopfEx;
-
-            Kopf = m_Vorlauf;
-            KopfEx = m_VorlaufEx;
-
-            if (Kopf != null && KopfEx != null)
+            if (m_Vorlauf != null && m_VorlaufEx != null)
             {
                 // The dotted mask wins here: the "#" mask and the formula are cleared so that
                 // ParsePatterns reads the patterns from the new mask.
-                Kopf.m_OZMASKE = bsMaske.ToUpperInvariant();
-                KopfEx.m_GaebOz = "";
-                KopfEx.m_OzFormel = "";
+                m_Vorlauf.m_OZMASKE = bsMaske.ToUpperInvariant();
+                m_VorlaufEx.m_GaebOz = "";
+                m_VorlaufEx.m_OzFormel = "";
 
                 ParsePatterns();
             }

@@ -255,7 +255,7 @@ namespace tortaVia
                 if (Formulaparser.execute(bsFormula)) // compute self defined formula
                 {
                     // Results are rounded to 3 places, with halves away from zero.
-                    return Math.Round((double)Formulaparser.Result, rounding, MidpointRounding.AwayFromZero);
+                    return Math.Round(Formulaparser.Result, rounding, MidpointRounding.AwayFromZero);
                 }
             }
 
@@ -285,7 +285,7 @@ namespace tortaVia
                     // they do not carry over into the next result.
                     if (Formulaparser.execute(FullFormula.ToString() + currentLine)) // compute self defined formula
                     {
-                        dResult += (decimal)Math.Round((double)Formulaparser.Result, rounding, MidpointRounding.AwayFromZero);
+                        dResult += (decimal)Math.Round(Formulaparser.Result, rounding, MidpointRounding.AwayFromZero);
                     }
 
                     FullFormula.Clear();

@@ -231,7 +231,7 @@ namespace craftsMgt {
     DateTime d = DateTime.MinValue;
     d=d.AddDays(1.0);
     double dTicksPerDay = d.Ticks;
-    dDuration = ((double) dDelta) / dTicksPerDay * 1440.0;
+    dDuration = dDelta / dTicksPerDay * 1440.0;
    }
    return dDuration;
   }

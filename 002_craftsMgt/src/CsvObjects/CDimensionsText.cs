@@ -319,7 +319,7 @@ namespace craftsMgt.CsvObjects
             for (int i = 0; m_Lines.setPosition(i); i++)
             {
                 string nr = craftsMgtTools.csvDecode(m_Lines.getFieldValue(5), false);
-                switch ((string)m_Lines.m_KENNUNG)
+                switch (m_Lines.m_KENNUNG)
                 {
                 case "F":
                     text.AppendLine(m_Lines.m_TEXTZEILE);

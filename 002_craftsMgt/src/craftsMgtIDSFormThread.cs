@@ -56,15 +56,15 @@ namespace craftsMgt
             if (bOK)
             {
                 // Ausführung OK -> starte Abfrage-Loop
-                int ww = 0;
+                int nDurchlauf = 0;
                 while( m_Running )
                 {
-                    // ww++ bei jedem Durchlauf
-                    ww++;
+                    // nDurchlauf++ bei jedem Durchlauf
+                    nDurchlauf++;
                     // Nur alle 200 Durchläufe auswerten
-                    if( ( ww % 200 ) == 0 )
+                    if( ( nDurchlauf % 200 ) == 0 )
                     {
-                        ww = 0;
+                        nDurchlauf = 0;
                         Ticks += 1;
                         // Erst ab dem 4. Tick abfragen; nur bei Erfolg wird Running auf false gesetzt.
                         if (Ticks >= 4)

@@ -12,11 +12,11 @@ namespace craftsMgt
         private string m_LastMessage;
         private bool m_Success;
         /// <summary>
-        /// The default combines Tls12 with the same value the "TLS13" case selects below.
+        /// The default combines Tls12 and Tls13.
         /// setSslProtocol replaces this with a single value.
         /// </summary>
-        private SecurityProtocolType m_ProtocolType = (SecurityProtocolType)
-            (SecurityProtocolType.Tls12 | (SecurityProtocolType)(12288));
+        private SecurityProtocolType m_ProtocolType =
+            SecurityProtocolType.Tls12 | SecurityProtocolType.Tls13;
         private string m_AuthValue;
         public bool getSuccess()
         {
@@ -145,7 +145,7 @@ namespace craftsMgt
                 case "TLS": m_ProtocolType = SecurityProtocolType.Tls; return;
                 case "TLS11": m_ProtocolType = SecurityProtocolType.Tls11; return;
                 case "TLS12": m_ProtocolType = SecurityProtocolType.Tls12; return;
-                case "TLS13": m_ProtocolType = (SecurityProtocolType)(12288); return;
+                case "TLS13": m_ProtocolType = SecurityProtocolType.Tls13; return;
                 default: m_ProtocolType = (SecurityProtocolType)craftsMgtTools.StringToInt(bsName); return;
             }
         }

@@ -92,9 +92,7 @@ namespace tortaVia
             QRCodeGenerator qrGenerator = new QRCodeGenerator();
             QRCodeData qrCodeData = qrGenerator.CreateQrCode(content, QRCodeGenerator.ECCLevel.M);
             QRCode qrCode = new QRCode(qrCodeData);
-            Bitmap result = qrCode.GetGraphic(this.PixelPerModule);
-
-            return result;
+            return qrCode.GetGraphic(this.PixelPerModule);
         }
 
     }

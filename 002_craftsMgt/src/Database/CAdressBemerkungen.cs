@@ -107,10 +107,8 @@ namespace craftsMgt.Database
         /// </summary>
         public void Set(string bsName, ref object pValue)
         {
-            IsaRecord r = m_rec;
-            String s = bsName;
             Object o = pValue;
-            r.Set(s, ref o);
+            m_rec.Set(bsName, ref o);
         }
 
         public object xGet(string bsName)
@@ -123,10 +121,8 @@ namespace craftsMgt.Database
         /// </summary>
         public void xSet(string bsName, ref object pValue)
         {
-            IsaRecord r = m_rec;
-            String s = bsName;
             Object o = pValue;
-            r.xSet(s, ref o);
+            m_rec.xSet(bsName, ref o);
         }
 
         public void GoTop()

@@ -40,9 +40,9 @@ namespace craftsMgt.Database
 		/// <summary>
 		/// Copies into locals before the ref call so the caller's pValue is never overwritten.
 		/// </summary>
-		public void Set(string bsName, ref object pValue) { IsaRecord r = m_rec; string n = bsName; object v = pValue; r.Set(n, ref v); }
+		public void Set(string bsName, ref object pValue) { object v = pValue; m_rec.Set(bsName, ref v); }
 		public object xGet(string bsName) { return m_rec.xGet(bsName); }
-		public void xSet(string bsName, ref object pValue) { IsaRecord r = m_rec; string n = bsName; object v = pValue; r.xSet(n, ref v); }
+		public void xSet(string bsName, ref object pValue) { object v = pValue; m_rec.xSet(bsName, ref v); }
 		public void GoTop() { m_rec.GoTop(); }
 		public void GoBottom() { m_rec.GoBottom(); }
 		public void GoNext() { m_rec.GoNext(); }

@@ -660,7 +660,7 @@ namespace craftsMgt.Database
 			// columns this visits indices 1 through 23, and a 0-based loop would skip the last
 			// one.
 			for (i = 1; i <= count; i++)
-				_SetI(i, (string)"");
+				_SetI(i, "");
 		}
 		#endregion Methoden
 	}

@@ -207,7 +207,7 @@ namespace craftsMgt.Database
     public string m_PrjNr
     {
       get { return (string)_GetI(1); }
-      set { _SetI(1, (object)value); }
+      set { _SetI(1, value); }
     }
     public object o_PrjNr
     {
@@ -216,12 +216,12 @@ namespace craftsMgt.Database
     public string x_PrjNr
     {
       get { return (string)_xGetI(1); }
-      set { _xSetI(1, (object)value); }
+      set { _xSetI(1, value); }
     }
     public string m_BelArt
     {
       get { return (string)_GetI(2); }
-      set { _SetI(2, (object)value); }
+      set { _SetI(2, value); }
     }
     public object o_BelArt
     {
@@ -230,12 +230,12 @@ namespace craftsMgt.Database
     public string x_BelArt
     {
       get { return (string)_xGetI(2); }
-      set { _xSetI(2, (object)value); }
+      set { _xSetI(2, value); }
     }
     public string m_BelNr
     {
       get { return (string)_GetI(3); }
-      set { _SetI(3, (object)value); }
+      set { _SetI(3, value); }
     }
     public object o_BelNr
     {
@@ -244,12 +244,12 @@ namespace craftsMgt.Database
     public string x_BelNr
     {
       get { return (string)_xGetI(3); }
-      set { _xSetI(3, (object)value); }
+      set { _xSetI(3, value); }
     }
     public string m_SuSpNr
     {
       get { return (string)_GetI(4); }
-      set { _SetI(4, (object)value); }
+      set { _SetI(4, value); }
     }
     public object o_SuSpNr
     {
@@ -258,7 +258,7 @@ namespace craftsMgt.Database
     public string x_SuSpNr
     {
       get { return (string)_xGetI(4); }
-      set { _xSetI(4, (object)value); }
+      set { _xSetI(4, value); }
     }
     public int m_LfdNr
     {
@@ -279,7 +279,7 @@ namespace craftsMgt.Database
     public string m_PosRefKey
     {
       get { return (string)_GetI(6); }
-      set { _SetI(6, (object)value); }
+      set { _SetI(6, value); }
     }
     public object o_PosRefKey
     {
@@ -288,7 +288,7 @@ namespace craftsMgt.Database
     public string x_PosRefKey
     {
       get { return (string)_xGetI(6); }
-      set { _xSetI(6, (object)value); }
+      set { _xSetI(6, value); }
     }
     public int m_Status
     {

@@ -115,7 +115,7 @@ namespace craftsMgt.Database
 		/// </summary>
 		public object o_MenuId
 		{
-			set { _SetI(1, (object)value); }
+			set { _SetI(1, value); }
 		}
 		public int x_MenuId
 		{
@@ -130,7 +130,7 @@ namespace craftsMgt.Database
 		}
 		public object o_EntryNo
 		{
-			set { _SetI(2, (object)value); }
+			set { _SetI(2, value); }
 		}
 		public int x_EntryNo
 		{
@@ -145,7 +145,7 @@ namespace craftsMgt.Database
 		}
 		public object o_MenuType
 		{
-			set { _SetI(3, (object)value); }
+			set { _SetI(3, value); }
 		}
 		public int x_MenuType
 		{
@@ -160,7 +160,7 @@ namespace craftsMgt.Database
 		}
 		public object o_CommandId
 		{
-			set { _SetI(4, (object)value); }
+			set { _SetI(4, value); }
 		}
 		public int x_CommandId
 		{
@@ -175,7 +175,7 @@ namespace craftsMgt.Database
 		}
 		public object o_Descr
 		{
-			set { _SetI(5, (object)value); }
+			set { _SetI(5, value); }
 		}
 		public string x_Descr
 		{
@@ -190,7 +190,7 @@ namespace craftsMgt.Database
 		}
 		public object o_Access
 		{
-			set { _SetI(6, (object)value); }
+			set { _SetI(6, value); }
 		}
 		public string x_Access
 		{
@@ -205,7 +205,7 @@ namespace craftsMgt.Database
 		}
 		public object o_EventName
 		{
-			set { _SetI(7, (object)value); }
+			set { _SetI(7, value); }
 		}
 		public string x_EventName
 		{
@@ -220,7 +220,7 @@ namespace craftsMgt.Database
 		}
 		public object o_IconName
 		{
-			set { _SetI(8, (object)value); }
+			set { _SetI(8, value); }
 		}
 		public string x_IconName
 		{
@@ -235,7 +235,7 @@ namespace craftsMgt.Database
 		}
 		public object o_ToolbarId
 		{
-			set { _SetI(9, (object)value); }
+			set { _SetI(9, value); }
 		}
 		public int x_ToolbarId
 		{
@@ -250,7 +250,7 @@ namespace craftsMgt.Database
 		}
 		public object o_ClientType
 		{
-			set { _SetI(10, (object)value); }
+			set { _SetI(10, value); }
 		}
 		public string x_ClientType
 		{

@@ -102,7 +102,7 @@ namespace craftsMgt.Database
 		}
 		public object o_KzMwst
 		{
-			set { _SetI(1, (object)value); }
+			set { _SetI(1, value); }
 		}
 		public string x_KzMwst
 		{
@@ -120,7 +120,7 @@ namespace craftsMgt.Database
 		}
 		public object o_AbYMD
 		{
-			set { _SetI(2, (object)value); }
+			set { _SetI(2, value); }
 		}
 		public string x_AbYMD
 		{
@@ -135,7 +135,7 @@ namespace craftsMgt.Database
 		}
 		public object o_BuchGrp
 		{
-			set { _SetI(3, (object)value); }
+			set { _SetI(3, value); }
 		}
 		public string x_BuchGrp
 		{
@@ -154,7 +154,7 @@ namespace craftsMgt.Database
 		}
 		public object o_Satz
 		{
-			set { _SetI(4, (object)value); }
+			set { _SetI(4, value); }
 		}
 		public double x_Satz
 		{
@@ -169,7 +169,7 @@ namespace craftsMgt.Database
 		}
 		public object o_SchlDatev
 		{
-			set { _SetI(5, (object)value); }
+			set { _SetI(5, value); }
 		}
 		public string x_SchlDatev
 		{
@@ -184,7 +184,7 @@ namespace craftsMgt.Database
 		}
 		public object o_CodeXRng
 		{
-			set { _SetI(6, (object)value); }
+			set { _SetI(6, value); }
 		}
 		public string x_CodeXRng
 		{
@@ -203,7 +203,7 @@ namespace craftsMgt.Database
 		}
 		public object o_DrkNull
 		{
-			set { _SetI(7, (object)value); }
+			set { _SetI(7, value); }
 		}
 		public bool x_DrkNull
 		{
@@ -218,7 +218,7 @@ namespace craftsMgt.Database
 		}
 		public object o_KtoUSt
 		{
-			set { _SetI(8, (object)value); }
+			set { _SetI(8, value); }
 		}
 		public string x_KtoUSt
 		{
@@ -233,7 +233,7 @@ namespace craftsMgt.Database
 		}
 		public object o_KtoMat
 		{
-			set { _SetI(9, (object)value); }
+			set { _SetI(9, value); }
 		}
 		public string x_KtoMat
 		{
@@ -248,7 +248,7 @@ namespace craftsMgt.Database
 		}
 		public object o_KtoLohn
 		{
-			set { _SetI(10, (object)value); }
+			set { _SetI(10, value); }
 		}
 		public string x_KtoLohn
 		{
@@ -263,7 +263,7 @@ namespace craftsMgt.Database
 		}
 		public object o_KtoFremd
 		{
-			set { _SetI(11, (object)value); }
+			set { _SetI(11, value); }
 		}
 		public string x_KtoFremd
 		{
@@ -278,7 +278,7 @@ namespace craftsMgt.Database
 		}
 		public object o_KtoRab
 		{
-			set { _SetI(12, (object)value); }
+			set { _SetI(12, value); }
 		}
 		public string x_KtoRab
 		{
@@ -293,7 +293,7 @@ namespace craftsMgt.Database
 		}
 		public object o_KtoSonst
 		{
-			set { _SetI(13, (object)value); }
+			set { _SetI(13, value); }
 		}
 		public string x_KtoSonst
 		{
@@ -308,7 +308,7 @@ namespace craftsMgt.Database
 		}
 		public object o_KtoAbzug
 		{
-			set { _SetI(14, (object)value); }
+			set { _SetI(14, value); }
 		}
 		public string x_KtoAbzug
 		{
@@ -323,7 +323,7 @@ namespace craftsMgt.Database
 		}
 		public object o_KtoTeilr
 		{
-			set { _SetI(15, (object)value); }
+			set { _SetI(15, value); }
 		}
 		public string x_KtoTeilr
 		{
@@ -338,7 +338,7 @@ namespace craftsMgt.Database
 		}
 		public object o_KtoAnzah
 		{
-			set { _SetI(16, (object)value); }
+			set { _SetI(16, value); }
 		}
 		public string x_KtoAnzah
 		{
@@ -353,7 +353,7 @@ namespace craftsMgt.Database
 		}
 		public object o_MWStKateg
 		{
-			set { _SetI(17, (object)value); }
+			set { _SetI(17, value); }
 		}
 		public string x_MWStKateg
 		{
@@ -368,7 +368,7 @@ namespace craftsMgt.Database
 		}
 		public object o_SchlTRDat
 		{
-			set { _SetI(18, (object)value); }
+			set { _SetI(18, value); }
 		}
 		public string x_SchlTRDat
 		{
@@ -383,7 +383,7 @@ namespace craftsMgt.Database
 		}
 		public object o_KtoTRUSt
 		{
-			set { _SetI(19, (object)value); }
+			set { _SetI(19, value); }
 		}
 		public string x_KtoTRUSt
 		{
@@ -398,7 +398,7 @@ namespace craftsMgt.Database
 		}
 		public object o_SchlAZDat
 		{
-			set { _SetI(20, (object)value); }
+			set { _SetI(20, value); }
 		}
 		public string x_SchlAZDat
 		{
@@ -413,7 +413,7 @@ namespace craftsMgt.Database
 		}
 		public object o_KtoAZUSt
 		{
-			set { _SetI(21, (object)value); }
+			set { _SetI(21, value); }
 		}
 		public string x_KtoAZUSt
 		{
@@ -431,7 +431,7 @@ namespace craftsMgt.Database
 		}
 		public object o_KzDebSoll
 		{
-			set { _SetI(22, (object)value); }
+			set { _SetI(22, value); }
 		}
 		public bool x_KzDebSoll
 		{

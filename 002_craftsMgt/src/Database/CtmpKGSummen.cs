@@ -271,64 +271,64 @@ namespace craftsMgt.Database
 			// A direct cast: a non-string value from the record throws InvalidCastException, while
 			// null passes through as null.
 			get { return (string)_GetI(1); }
-			set { _SetI(1, (object)value); }
+			set { _SetI(1, value); }
 		}
 		public object o_PrjNr
 		{
-			set { _SetI(1, (object)value); }
+			set { _SetI(1, value); }
 		}
 		public string x_PrjNr
 		{
 			get { return (string)_xGetI(1); }
-			set { _xSetI(1, (object)value); }
+			set { _xSetI(1, value); }
 		}
 		#endregion m_PrjNr
 		#region m_BelArt
 		public string m_BelArt
 		{
 			get { return (string)_GetI(2); }
-			set { _SetI(2, (object)value); }
+			set { _SetI(2, value); }
 		}
 		public object o_BelArt
 		{
-			set { _SetI(2, (object)value); }
+			set { _SetI(2, value); }
 		}
 		public string x_BelArt
 		{
 			get { return (string)_xGetI(2); }
-			set { _xSetI(2, (object)value); }
+			set { _xSetI(2, value); }
 		}
 		#endregion m_BelArt
 		#region m_BelNr
 		public string m_BelNr
 		{
 			get { return (string)_GetI(3); }
-			set { _SetI(3, (object)value); }
+			set { _SetI(3, value); }
 		}
 		public object o_BelNr
 		{
-			set { _SetI(3, (object)value); }
+			set { _SetI(3, value); }
 		}
 		public string x_BelNr
 		{
 			get { return (string)_xGetI(3); }
-			set { _xSetI(3, (object)value); }
+			set { _xSetI(3, value); }
 		}
 		#endregion m_BelNr
 		#region m_RefKey
 		public string m_RefKey
 		{
 			get { return (string)_GetI(4); }
-			set { _SetI(4, (object)value); }
+			set { _SetI(4, value); }
 		}
 		public object o_RefKey
 		{
-			set { _SetI(4, (object)value); }
+			set { _SetI(4, value); }
 		}
 		public string x_RefKey
 		{
 			get { return (string)_xGetI(4); }
-			set { _xSetI(4, (object)value); }
+			set { _xSetI(4, value); }
 		}
 		#endregion m_RefKey
 		#region m_KGruppe
@@ -341,7 +341,7 @@ namespace craftsMgt.Database
 		}
 		public object o_KGruppe
 		{
-			set { _SetI(5, (object)value); }
+			set { _SetI(5, value); }
 		}
 		public int x_KGruppe
 		{
@@ -359,7 +359,7 @@ namespace craftsMgt.Database
 		}
 		public object o_EkMat
 		{
-			set { _SetI(6, (object)value); }
+			set { _SetI(6, value); }
 		}
 		public double x_EkMat
 		{
@@ -375,7 +375,7 @@ namespace craftsMgt.Database
 		}
 		public object o_VkMat
 		{
-			set { _SetI(7, (object)value); }
+			set { _SetI(7, value); }
 		}
 		public double x_VkMat
 		{
@@ -391,7 +391,7 @@ namespace craftsMgt.Database
 		}
 		public object o_EkLohn
 		{
-			set { _SetI(8, (object)value); }
+			set { _SetI(8, value); }
 		}
 		public double x_EkLohn
 		{
@@ -407,7 +407,7 @@ namespace craftsMgt.Database
 		}
 		public object o_VkLohn
 		{
-			set { _SetI(9, (object)value); }
+			set { _SetI(9, value); }
 		}
 		public double x_VkLohn
 		{
@@ -423,7 +423,7 @@ namespace craftsMgt.Database
 		}
 		public object o_EkFremd
 		{
-			set { _SetI(10, (object)value); }
+			set { _SetI(10, value); }
 		}
 		public double x_EkFremd
 		{
@@ -439,7 +439,7 @@ namespace craftsMgt.Database
 		}
 		public object o_VkFremd
 		{
-			set { _SetI(11, (object)value); }
+			set { _SetI(11, value); }
 		}
 		public double x_VkFremd
 		{
@@ -455,7 +455,7 @@ namespace craftsMgt.Database
 		}
 		public object o_Zeit
 		{
-			set { _SetI(12, (object)value); }
+			set { _SetI(12, value); }
 		}
 		public double x_Zeit
 		{
@@ -471,7 +471,7 @@ namespace craftsMgt.Database
 		}
 		public object o_DBMat
 		{
-			set { _SetI(13, (object)value); }
+			set { _SetI(13, value); }
 		}
 		public double x_DBMat
 		{
@@ -487,7 +487,7 @@ namespace craftsMgt.Database
 		}
 		public object o_DBLohn
 		{
-			set { _SetI(14, (object)value); }
+			set { _SetI(14, value); }
 		}
 		public double x_DBLohn
 		{
@@ -503,7 +503,7 @@ namespace craftsMgt.Database
 		}
 		public object o_DBFremd
 		{
-			set { _SetI(15, (object)value); }
+			set { _SetI(15, value); }
 		}
 		public double x_DBFremd
 		{
@@ -519,7 +519,7 @@ namespace craftsMgt.Database
 		}
 		public object o_AufMat
 		{
-			set { _SetI(16, (object)value); }
+			set { _SetI(16, value); }
 		}
 		public double x_AufMat
 		{
@@ -535,7 +535,7 @@ namespace craftsMgt.Database
 		}
 		public object o_AufLohn
 		{
-			set { _SetI(17, (object)value); }
+			set { _SetI(17, value); }
 		}
 		public double x_AufLohn
 		{
@@ -551,7 +551,7 @@ namespace craftsMgt.Database
 		}
 		public object o_AufFremd
 		{
-			set { _SetI(18, (object)value); }
+			set { _SetI(18, value); }
 		}
 		public double x_AufFremd
 		{
@@ -567,7 +567,7 @@ namespace craftsMgt.Database
 		}
 		public object o_FixMat
 		{
-			set { _SetI(19, (object)value); }
+			set { _SetI(19, value); }
 		}
 		public double x_FixMat
 		{
@@ -583,7 +583,7 @@ namespace craftsMgt.Database
 		}
 		public object o_FixLohn
 		{
-			set { _SetI(20, (object)value); }
+			set { _SetI(20, value); }
 		}
 		public double x_FixLohn
 		{
@@ -599,7 +599,7 @@ namespace craftsMgt.Database
 		}
 		public object o_LohnAnt1
 		{
-			set { _SetI(21, (object)value); }
+			set { _SetI(21, value); }
 		}
 		public double x_LohnAnt1
 		{
@@ -615,7 +615,7 @@ namespace craftsMgt.Database
 		}
 		public object o_LohnAnt2
 		{
-			set { _SetI(22, (object)value); }
+			set { _SetI(22, value); }
 		}
 		public double x_LohnAnt2
 		{
@@ -627,16 +627,16 @@ namespace craftsMgt.Database
 		public string m_KgName
 		{
 			get { return (string)_GetI(23); }
-			set { _SetI(23, (object)value); }
+			set { _SetI(23, value); }
 		}
 		public object o_KgName
 		{
-			set { _SetI(23, (object)value); }
+			set { _SetI(23, value); }
 		}
 		public string x_KgName
 		{
 			get { return (string)_xGetI(23); }
-			set { _xSetI(23, (object)value); }
+			set { _xSetI(23, value); }
 		}
 		#endregion m_KgName
 		#endregion Properties

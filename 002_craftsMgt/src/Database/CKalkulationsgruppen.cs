@@ -414,6 +414,6 @@ public class CKalkulationsgruppen : IKalkulationsgruppen, IsaRecord
         {
             int num = this.FieldCount;
             for (int nFieldIndex = 1; nFieldIndex <= num; ++nFieldIndex)
-                this._SetI(nFieldIndex, (object)"");
+                this._SetI(nFieldIndex, "");
         }
 }

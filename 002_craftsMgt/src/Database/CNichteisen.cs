@@ -292,6 +292,6 @@ public class CNichteisen : INichteisen, IsaRecord
         {
             int num = this.FieldCount;
             for (int nFieldIndex = 1; nFieldIndex <= num; ++nFieldIndex)
-                this._SetI(nFieldIndex, (object)"");
+                this._SetI(nFieldIndex, "");
         }
 }

@@ -24,7 +24,7 @@ namespace craftsMgt.Database
         /// </summary>
         protected object _GetI(int nFieldIndex)
         {
-            return (object)m_rec.GetI(nFieldIndex);
+            return m_rec.GetI(nFieldIndex);
         }
         /// <summary>
         /// The x-prefixed variants reach the record's separate xGetI/xSetI path; the typed x_
@@ -32,7 +32,7 @@ namespace craftsMgt.Database
         /// </summary>
         protected object _xGetI(int nFieldIndex)
         {
-            return (object)m_rec.xGetI(nFieldIndex);
+            return m_rec.xGetI(nFieldIndex);
         }
         /// <summary>
         /// The value is boxed into a local so it can be passed by ref, as the record interface

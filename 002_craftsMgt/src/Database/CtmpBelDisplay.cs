@@ -14,11 +14,11 @@ namespace craftsMgt.Database
 
         protected object _GetI(int nFieldIndex)
         {
-            return (object)m_rec.GetI(nFieldIndex);
+            return m_rec.GetI(nFieldIndex);
         }
         protected object _xGetI(int nFieldIndex)
         {
-            return (object)m_rec.xGetI(nFieldIndex);
+            return m_rec.xGetI(nFieldIndex);
         }
         /// <summary>
         /// The value is boxed to object for the by-ref record call. The typed properties rely on

@@ -462,16 +462,13 @@ public class CtmpLagPos_Csv: SqlCsvResult {
 
 	public string m_PrjNr {
 	  get {
-	    string __value = this.getFieldValue(1);
-	    return craftsMgtTools.csvDecode(__value, false);
+	    return craftsMgtTools.csvDecode(this.getFieldValue(1), false);
 	  }
 	  // Trims to the column width first and encodes afterwards. Encoding first could cut through
 	  // the added escape characters. Widths are PrjNr 8, BelArt 2, BelNr 8, ArtNr 20, LfdNr 6, Me
 	  // 6 and Ktxt 42.
 	  set {
-	    string __value = value;
-	    __value = craftsMgtTools.NormalizeString(__value, 8);
-	    this.setFieldValue(1, craftsMgtTools.csvEncode(__value));
+	    this.setFieldValue(1, craftsMgtTools.csvEncode(craftsMgtTools.NormalizeString(value, 8)));
 	  }
 	}
     /// <summary>
@@ -480,100 +477,78 @@ public class CtmpLagPos_Csv: SqlCsvResult {
     /// </summary>
     public string core_PrjNr {
 	  get {
-	    string __value = this.getFieldValue(1);
-	    return __value;
+	    return this.getFieldValue(1);
 	  }
 	  set {
-	    string __value = value;
-	    this.setFieldValue(1, __value);
+	    this.setFieldValue(1, value);
 	  }
 	}
 
 	public string m_BelArt {
 	  get {
-	    string __value = this.getFieldValue(2);
-	    return craftsMgtTools.csvDecode(__value, false);
+	    return craftsMgtTools.csvDecode(this.getFieldValue(2), false);
 	  }
 	  set {
-	    string __value = value;
-	    __value = craftsMgtTools.NormalizeString(__value, 2);
-	    this.setFieldValue(2, craftsMgtTools.csvEncode(__value));
+	    this.setFieldValue(2, craftsMgtTools.csvEncode(craftsMgtTools.NormalizeString(value, 2)));
 	  }
 	}
     public string core_BelArt {
 	  get {
-	    string __value = this.getFieldValue(2);
-	    return __value;
+	    return this.getFieldValue(2);
 	  }
 	  set {
-	    string __value = value;
-	    this.setFieldValue(2, __value);
+	    this.setFieldValue(2, value);
 	  }
 	}
 
 	public string m_BelNr {
 	  get {
-	    string __value = this.getFieldValue(3);
-	    return craftsMgtTools.csvDecode(__value, false);
+	    return craftsMgtTools.csvDecode(this.getFieldValue(3), false);
 	  }
 	  set {
-	    string __value = value;
-	    __value = craftsMgtTools.NormalizeString(__value, 8);
-	    this.setFieldValue(3, craftsMgtTools.csvEncode(__value));
+	    this.setFieldValue(3, craftsMgtTools.csvEncode(craftsMgtTools.NormalizeString(value, 8)));
 	  }
 	}
     public string core_BelNr {
 	  get {
-	    string __value = this.getFieldValue(3);
-	    return __value;
+	    return this.getFieldValue(3);
 	  }
 	  set {
-	    string __value = value;
-	    this.setFieldValue(3, __value);
+	    this.setFieldValue(3, value);
 	  }
 	}
 
 	public string m_ArtNr {
 	  get {
-	    string __value = this.getFieldValue(4);
-	    return craftsMgtTools.csvDecode(__value, false);
+	    return craftsMgtTools.csvDecode(this.getFieldValue(4), false);
 	  }
 	  set {
-	    string __value = value;
-	    __value = craftsMgtTools.NormalizeString(__value, 20);
-	    this.setFieldValue(4, craftsMgtTools.csvEncode(__value));
+	    this.setFieldValue(4, craftsMgtTools.csvEncode(craftsMgtTools.NormalizeString(value, 20)));
 	  }
 	}
     public string core_ArtNr {
 	  get {
-	    string __value = this.getFieldValue(4);
-	    return __value;
+	    return this.getFieldValue(4);
 	  }
 	  set {
-	    string __value = value;
-	    this.setFieldValue(4, __value);
+	    this.setFieldValue(4, value);
 	  }
 	}
 
 	public string m_LfdNr {
 	  get {
-	    string __value = this.getFieldValue(5);
-	    return craftsMgtTools.csvDecode(__value, false);
+	    return craftsMgtTools.csvDecode(this.getFieldValue(5), false);
 	  }
 	  set {
-	    string __value = value;
-	    __value = craftsMgtTools.NormalizeString(__value, 6);
-	    this.setFieldValue(5, craftsMgtTools.csvEncode(__value));
+	    this.setFieldValue(5, craftsMgtTools.csvEncode(craftsMgtTools.NormalizeString(value, 6)));
 	  }
 	}
     public string core_LfdNr {
 	  get {
-	    string __value = this.getFieldValue(5);
-	    return __value;
+	    return this.getFieldValue(5);
 	  }
 	  set {
-	    string __value = value;
-	    this.setFieldValue(5, __value);
+	    this.setFieldValue(5, value);
 	  }
 	}
 
@@ -589,100 +564,78 @@ public class CtmpLagPos_Csv: SqlCsvResult {
 	}
     public string core_Menge {
 	  get {
-	    string __value = this.getFieldValue(6);
-	    return __value;
+	    return this.getFieldValue(6);
 	  }
 	  set {
-	    string __value = value;
-	    this.setFieldValue(6, __value);
+	    this.setFieldValue(6, value);
 	  }
 	}
 
 	public string m_Me {
 	  get {
-	    string __value = this.getFieldValue(7);
-	    return craftsMgtTools.csvDecode(__value, false);
+	    return craftsMgtTools.csvDecode(this.getFieldValue(7), false);
 	  }
 	  set {
-	    string __value = value;
-	    __value = craftsMgtTools.NormalizeString(__value, 6);
-	    this.setFieldValue(7, craftsMgtTools.csvEncode(__value));
+	    this.setFieldValue(7, craftsMgtTools.csvEncode(craftsMgtTools.NormalizeString(value, 6)));
 	  }
 	}
     public string core_Me {
 	  get {
-	    string __value = this.getFieldValue(7);
-	    return __value;
+	    return this.getFieldValue(7);
 	  }
 	  set {
-	    string __value = value;
-	    this.setFieldValue(7, __value);
+	    this.setFieldValue(7, value);
 	  }
 	}
 
 	public string m_Ktxt1 {
 	  get {
-	    string __value = this.getFieldValue(8);
-	    return craftsMgtTools.csvDecode(__value, false);
+	    return craftsMgtTools.csvDecode(this.getFieldValue(8), false);
 	  }
 	  set {
-	    string __value = value;
-	    __value = craftsMgtTools.NormalizeString(__value, 42);
-	    this.setFieldValue(8, craftsMgtTools.csvEncode(__value));
+	    this.setFieldValue(8, craftsMgtTools.csvEncode(craftsMgtTools.NormalizeString(value, 42)));
 	  }
 	}
     public string core_Ktxt1 {
 	  get {
-	    string __value = this.getFieldValue(8);
-	    return __value;
+	    return this.getFieldValue(8);
 	  }
 	  set {
-	    string __value = value;
-	    this.setFieldValue(8, __value);
+	    this.setFieldValue(8, value);
 	  }
 	}
 
 	public string m_Ktxt2 {
 	  get {
-	    string __value = this.getFieldValue(9);
-	    return craftsMgtTools.csvDecode(__value, false);
+	    return craftsMgtTools.csvDecode(this.getFieldValue(9), false);
 	  }
 	  set {
-	    string __value = value;
-	    __value = craftsMgtTools.NormalizeString(__value, 42);
-	    this.setFieldValue(9, craftsMgtTools.csvEncode(__value));
+	    this.setFieldValue(9, craftsMgtTools.csvEncode(craftsMgtTools.NormalizeString(value, 42)));
 	  }
 	}
     public string core_Ktxt2 {
 	  get {
-	    string __value = this.getFieldValue(9);
-	    return __value;
+	    return this.getFieldValue(9);
 	  }
 	  set {
-	    string __value = value;
-	    this.setFieldValue(9, __value);
+	    this.setFieldValue(9, value);
 	  }
 	}
 
 	public string m_Ktxt3 {
 	  get {
-	    string __value = this.getFieldValue(10);
-	    return craftsMgtTools.csvDecode(__value, false);
+	    return craftsMgtTools.csvDecode(this.getFieldValue(10), false);
 	  }
 	  set {
-	    string __value = value;
-	    __value = craftsMgtTools.NormalizeString(__value, 42);
-	    this.setFieldValue(10, craftsMgtTools.csvEncode(__value));
+	    this.setFieldValue(10, craftsMgtTools.csvEncode(craftsMgtTools.NormalizeString(value, 42)));
 	  }
 	}
     public string core_Ktxt3 {
 	  get {
-	    string __value = this.getFieldValue(10);
-	    return __value;
+	    return this.getFieldValue(10);
 	  }
 	  set {
-	    string __value = value;
-	    this.setFieldValue(10, __value);
+	    this.setFieldValue(10, value);
 	  }
 	}
 }

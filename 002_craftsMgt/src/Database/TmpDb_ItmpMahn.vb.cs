@@ -377,15 +377,12 @@ public class CtmpMahn_Csv: SqlCsvResult {
 
 	public string m_PRJNR {
 	  get {
-	    string __value = this.getFieldValue(1);
-	    return craftsMgtTools.csvDecode(__value, false);
+	    return craftsMgtTools.csvDecode(this.getFieldValue(1), false);
 	  }
 	  // Trims before encoding so the width limit applies to the raw text. Widths are PRJNR 8,
 	  // BELART 2, BELNR 8 and ADRESSNR 15.
 	  set {
-	    string __value = value;
-	    __value = craftsMgtTools.NormalizeString(__value, 8);
-	    this.setFieldValue(1, craftsMgtTools.csvEncode(__value));
+	    this.setFieldValue(1, craftsMgtTools.csvEncode(craftsMgtTools.NormalizeString(value, 8)));
 	  }
 	}
     /// <summary>
@@ -393,78 +390,61 @@ public class CtmpMahn_Csv: SqlCsvResult {
     /// </summary>
     public string core_PRJNR {
 	  get {
-	    string __value = this.getFieldValue(1);
-	    return __value;
+	    return this.getFieldValue(1);
 	  }
 	  set {
-	    string __value = value;
-	    this.setFieldValue(1, __value);
+	    this.setFieldValue(1, value);
 	  }
 	}
 
 	public string m_BELART {
 	  get {
-	    string __value = this.getFieldValue(2);
-	    return craftsMgtTools.csvDecode(__value, false);
+	    return craftsMgtTools.csvDecode(this.getFieldValue(2), false);
 	  }
 	  set {
-	    string __value = value;
-	    __value = craftsMgtTools.NormalizeString(__value, 2);
-	    this.setFieldValue(2, craftsMgtTools.csvEncode(__value));
+	    this.setFieldValue(2, craftsMgtTools.csvEncode(craftsMgtTools.NormalizeString(value, 2)));
 	  }
 	}
     public string core_BELART {
 	  get {
-	    string __value = this.getFieldValue(2);
-	    return __value;
+	    return this.getFieldValue(2);
 	  }
 	  set {
-	    string __value = value;
-	    this.setFieldValue(2, __value);
+	    this.setFieldValue(2, value);
 	  }
 	}
 
 	public string m_BELNR {
 	  get {
-	    string __value = this.getFieldValue(3);
-	    return craftsMgtTools.csvDecode(__value, false);
+	    return craftsMgtTools.csvDecode(this.getFieldValue(3), false);
 	  }
 	  set {
-	    string __value = value;
-	    __value = craftsMgtTools.NormalizeString(__value, 8);
-	    this.setFieldValue(3, craftsMgtTools.csvEncode(__value));
+	    this.setFieldValue(3, craftsMgtTools.csvEncode(craftsMgtTools.NormalizeString(value, 8)));
 	  }
 	}
     public string core_BELNR {
 	  get {
-	    string __value = this.getFieldValue(3);
-	    return __value;
+	    return this.getFieldValue(3);
 	  }
 	  set {
-	    string __value = value;
-	    this.setFieldValue(3, __value);
+	    this.setFieldValue(3, value);
 	  }
 	}
 
 	public string m_ADRESSNR {
 	  get {
-	    string __value = this.getFieldValue(4);
-	    return craftsMgtTools.csvDecode(__value, false);
+	    return craftsMgtTools.csvDecode(this.getFieldValue(4), false);
 	  }
 	  set {
-	    string __value = value;
-	    __value = craftsMgtTools.NormalizeString(__value, 15);
-	    this.setFieldValue(4, craftsMgtTools.csvEncode(__value));
+	    this.setFieldValue(4, craftsMgtTools.csvEncode(craftsMgtTools.NormalizeString(value, 15)));
 	  }
 	}
     public string core_ADRESSNR {
 	  get {
-	    string __value = this.getFieldValue(4);
-	    return __value;
+	    return this.getFieldValue(4);
 	  }
 	  set {
-	    string __value = value;
-	    this.setFieldValue(4, __value);
+	    this.setFieldValue(4, value);
 	  }
 	}
 
@@ -479,12 +459,10 @@ public class CtmpMahn_Csv: SqlCsvResult {
 	}
     public string core_MahnStufe {
 	  get {
-	    string __value = this.getFieldValue(5);
-	    return __value;
+	    return this.getFieldValue(5);
 	  }
 	  set {
-	    string __value = value;
-	    this.setFieldValue(5, __value);
+	    this.setFieldValue(5, value);
 	  }
 	}
 
@@ -498,12 +476,10 @@ public class CtmpMahn_Csv: SqlCsvResult {
 	}
     public string core_BelLfdNr {
 	  get {
-	    string __value = this.getFieldValue(6);
-	    return __value;
+	    return this.getFieldValue(6);
 	  }
 	  set {
-	    string __value = value;
-	    this.setFieldValue(6, __value);
+	    this.setFieldValue(6, value);
 	  }
 	}
 
@@ -517,12 +493,10 @@ public class CtmpMahn_Csv: SqlCsvResult {
 	}
     public string core_PosLfdNr {
 	  get {
-	    string __value = this.getFieldValue(7);
-	    return __value;
+	    return this.getFieldValue(7);
 	  }
 	  set {
-	    string __value = value;
-	    this.setFieldValue(7, __value);
+	    this.setFieldValue(7, value);
 	  }
 	}
 }

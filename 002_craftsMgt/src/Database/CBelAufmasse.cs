@@ -586,9 +586,7 @@ namespace craftsMgt.Database
         public IBelAufmasse CreateNewInstance()
         {
 
-            IsaRecord rec0 = this.m_rec.CreateRecord();
-            IBelAufmasse rec1 = new CBelAufmasse(rec0);
-            return rec1;
+            return new CBelAufmasse(this.m_rec.CreateRecord());
         }
 
         /// <summary>

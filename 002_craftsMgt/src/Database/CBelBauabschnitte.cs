@@ -545,9 +545,7 @@ namespace craftsMgt.Database
         public IBelBauabschnitte CreateNewInstance()
         {
 
-            IsaRecord rec0 = this.m_rec.CreateRecord();
-            IBelBauabschnitte rec1 = new CBelBauabschnitte(rec0);
-            return rec1;
+            return new CBelBauabschnitte(this.m_rec.CreateRecord());
         }
 
         /// <summary>

@@ -719,9 +719,7 @@ namespace craftsMgt.Database
         public IBelText CreateNewInstance()
         {
 
-            IsaRecord rec0 = this.m_rec.CreateRecord();
-            IBelText rec1 = new CBelText(rec0);
-            return rec1;
+            return new CBelText(this.m_rec.CreateRecord());
         }
 
         /// <summary>

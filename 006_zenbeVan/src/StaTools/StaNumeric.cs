@@ -74,7 +74,7 @@ namespace StaTools
             // Leading blanks and tabs are skipped; a null input throws here.
             string bsTmp = bsParam.TrimStart(new char[] { ' ', '\t' });
             int mxLen = bsTmp.Length;
-            bool nTmode = false, nComma = false;
+            bool nTmode = false, nStarted = false;
             int iLen = 0; while (iLen < mxLen)
             {
                 // A ',' switches to German mode: dots before it are thousands separators and any
@@ -83,16 +83,16 @@ namespace StaTools
                 switch (bsTmp[iLen])
                 {
                     case '-':
-                        if (!nComma)
+                        if (!nStarted)
                         {
-                            nComma = true; bs.Append(bsTmp[iLen]);
+                            nStarted = true; bs.Append(bsTmp[iLen]);
                         }
                         else if (!bIgnoreStuff) iLen = mxLen;
                         break;
                     case '+':
-                        if (!nComma)
+                        if (!nStarted)
                         {
-                            nComma = true;
+                            nStarted = true;
                         }
                         else if (!bIgnoreStuff) iLen = mxLen;
                         break;
@@ -103,7 +103,7 @@ namespace StaTools
                         }
                         else
                         {
-                            nComma = true; bs.Append(bsTmp[iLen]);
+                            nStarted = true; bs.Append(bsTmp[iLen]);
                         }
                         break;
                     case ',':
@@ -113,7 +113,7 @@ namespace StaTools
                         }
                         else
                         {
-                            nComma = true; nTmode = true; bs.Append(bsTmp[iLen]);
+                            nStarted = true; nTmode = true; bs.Append(bsTmp[iLen]);
                         }
                         break;
                     case '0':
@@ -126,7 +126,7 @@ namespace StaTools
                     case '7':
                     case '8':
                     case '9':
-                        nComma = true; bs.Append(bsTmp[iLen]);
+                        nStarted = true; bs.Append(bsTmp[iLen]);
                         break;
                     default:
                         // Without bIgnoreStuff the first other character stops the scan, so "12kg"

@@ -102,8 +102,6 @@ namespace craftsMgt
                     using (StreamReader sr = new StreamReader(response.GetResponseStream(), enc))
                     {
                         string respStr = sr.ReadToEnd();
-                        response.Close();
-                        sr.Close();
                         m_Success = true;
                         return respStr;
                     }

@@ -350,10 +350,9 @@ namespace alvoBex.Intern
         /// </summary>
         public static int DoubleCompare(double d1, double d2, int nDec)
         {
-            // Rounds both values via their nDec text form, then compares them numerically.
-            double r1 = StringToDouble(DoubleToString(d1, 0, nDec, false));
-            double r2 = StringToDouble(DoubleToString(d2, 0, nDec, false));
-            return r1.CompareTo(r2);
+            // Equal when both round to the same text at nDec places; otherwise the values decide.
+            if (StringCompare(DoubleToString(d1, 14, nDec, false), DoubleToString(d2, 14, nDec, false)) == 0) return 0;
+            return (d1 < d2) ? -1 : 1;
         }
 
         public static int StringCompare(string s1, string s2)

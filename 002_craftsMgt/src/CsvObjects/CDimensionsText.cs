@@ -399,6 +399,15 @@ namespace craftsMgt.CsvObjects
                 {
                     i--;
                 }
+                else
+                {
+                    // The value ended before the run: the rest of the run is dropped, not filled
+                    // with the next value.
+                    while (i + 1 < nText && bsText[i + 1] == '$')
+                    {
+                        i++;
+                    }
+                }
             }
             return sRtn.ToString();
         }

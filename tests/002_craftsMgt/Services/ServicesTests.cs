@@ -442,6 +442,8 @@ namespace suite.tests.craftsMgt.Services
             Assert.Equal("A 12 B", replace.Invoke(text, new object[] { "A $$ B", "$12" }));
             Assert.Equal("A 12 B", replace.Invoke(text, new object[] { "A $$$ B", "$12$" }));
             Assert.Equal("3 x 4", replace.Invoke(text, new object[] { "$ x $", "$3$4" }));
+            // a run wider than its value does not take the next value
+            Assert.Equal("1 x 23", replace.Invoke(text, new object[] { "$$$ x $$", "$1$23" }));
         }
     }
 }

@@ -39,7 +39,7 @@ namespace suite.tests.belveVel
                 "Line:x=20;y=120;cx=170;cy=0;R=255;G=0;B=0\r\nRect:x=20;y=130;cx=80;cy=30;R=0;G=128;B=0\r\n" +
                 "Fill:x=110;y=130;cx=80;cy=30;R=255;G=230;B=180\r\nData:" + Path.Combine(m_Dir, "logo.png") + "\r\nPict:x=20;y=170;cx=80;cy=40\r\n" +
                 "Data:logo.png\r\nPict:x=110;y=170;cx=80;cy=40\r\n" +
-                "ENDPAGE\r\nSTARTPAGE\r\nLTEXT 2;2;17;0,5;Seite 2\r\nENDPAGE\r\nQUERFORMAT\r\nSTARTPAGE\r\nCTEXT 0;2;29,7;1;quer\r\nENDPAGE\r\n");
+                "ENDPAGE\r\nSTARTPAGE\r\nNEWFONT ,10,B\r\nLTEXT 2;2;17;0,5;Seite 2\r\nENDPAGE\r\nQUERFORMAT\r\nSTARTPAGE\r\nCTEXT 0;2;29,7;1;quer\r\nENDPAGE\r\n");
             string pdf = Path.Combine(m_Dir, "job.pdf");
 
             IbelveVel_Converter conv = new belveVelEnv().CreateConverter();
@@ -54,6 +54,8 @@ namespace suite.tests.belveVel
                 Assert.Contains("DEMOVERSION", content);
             // the file is ANSI: the umlauts arrive whole
             Assert.Contains("(Größenweg Ä) Tj", contents[0]);
+            // a font spec without a name still draws the text
+            Assert.Contains("(Seite 2) Tj", contents[1]);
             // the images of BITMAP and of Pict, absolute and relative to SOURCEFOLDER
             Assert.Equal(3, contents[0].Split(new[] { " Do" }, StringSplitOptions.None).Length - 1);
         }

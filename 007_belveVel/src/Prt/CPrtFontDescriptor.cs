@@ -27,7 +27,7 @@ namespace belveVel.Prt
             // do Style clear
             Style = belveVel_FontStyle.Regular;
             // now handle special naming convention
-            switch (Name[0])
+            switch (Name.Length > 0 ? Name[0] : ' ')
             {
                 case '$':       // Extended Font-Type [$Wingdings] 100,'1599' (1599 = Bold & Italic)
                     Name = Name.Substring(1);
